@@ -1,0 +1,11 @@
+namespace TalvaNia
+{
+    public enum DicomGraphicObjectTypes
+    {
+        DICOM_GRAPHIC_OBJECT_TYPE_POINT = 1,
+        DICOM_GRAPHIC_OBJECT_TYPE_POLYLINE = 2,
+        DICOM_GRAPHIC_OBJECT_TYPE_INTERPOLATED = 3,
+        DICOM_GRAPHIC_OBJECT_TYPE_CIRCLE = 4,
+        DICOM_GRAPHIC_OBJECT_TYPE_ELLIPSE = 5,
+    }
+}

@@ -1,0 +1,7 @@
+namespace TalvaNia
+{
+    public enum DicomContextGroupFlags
+    {
+        DICOM_CONTEXTGROUP_DISALLOW_DUPLICATES = 1
+    }
+}

@@ -1,0 +1,971 @@
+namespace TalvaNia
+{
+    using System.Runtime.CompilerServices;
+    using System.Security;
+    
+    public enum DicomDataSetTagConstants6
+    {
+        
+        // Tag 3276810
+        TAG_STUDY_STATUS_ID = 3276810,
+        
+        // Tag 3276812
+        TAG_STUDY_PRIORITY_ID = 3276812,
+        
+        // Tag 3276818
+        TAG_STUDY_ID_ISSUER = 3276818,
+        
+        // Tag 3276850
+        TAG_STUDY_VERIFIED_DATE = 3276850,
+        
+        // Tag 3276851
+        TAG_STUDY_VERIFIED_TIME = 3276851,
+        
+        // Tag 3276852
+        TAG_STUDY_READ_DATE = 3276852,
+        
+        // Tag 3276853
+        TAG_STUDY_READ_TIME = 3276853,
+        
+        // Tag 3280896
+        TAG_SCHEDULED_STUDY_START_DATE = 3280896,
+        
+        // Tag 3280897
+        TAG_SCHEDULED_STUDY_START_TIME = 3280897,
+        
+        // Tag 3280912
+        TAG_SCHEDULED_STUDY_STOP_DATE = 3280912,
+        
+        // Tag 3280913
+        TAG_SCHEDULED_STUDY_STOP_TIME = 3280913,
+        
+        // Tag 3280928
+        TAG_SCHEDULED_STUDY_LOCATION = 3280928,
+        
+        // Tag 3280929
+        TAG_SCHEDULED_STUDY_LOCATION_AE_TITLE = 3280929,
+        
+        // Tag 3280944
+        TAG_REASON_FOR_STUDY = 3280944,
+        
+        // Tag 3280945
+        TAG_REQUESTING_PHYSICIAN_IDENTIFICATION_SEQUENCE = 3280945,
+        
+        // Tag 3280946
+        TAG_REQUESTING_PHYSICIAN = 3280946,
+        
+        // Tag 3280947
+        TAG_REQUESTING_SERVICE = 3280947,
+        
+        // Tag 3280960
+        TAG_STUDY_ARRIVAL_DATE = 3280960,
+        
+        // Tag 3280961
+        TAG_STUDY_ARRIVAL_TIME = 3280961,
+        
+        // Tag 3280976
+        TAG_STUDY_COMPLETION_DATE = 3280976,
+        
+        // Tag 3280977
+        TAG_STUDY_COMPLETION_TIME = 3280977,
+        
+        // Tag 3280981
+        TAG_STUDY_COMPONENT_STATUS_ID = 3280981,
+        
+        // Tag 3280992
+        TAG_REQUESTED_PROCEDURE_DESCRIPTION = 3280992,
+        
+        // Tag 3280996
+        TAG_REQUESTED_PROCEDURE_CODE_SEQUENCE = 3280996,
+        
+        // Tag 3281008
+        TAG_REQUESTED_CONTRAST_AGENT = 3281008,
+        
+        // Tag 3293184
+        TAG_STUDY_COMMENTS = 3293184,
+        
+        // Tag 3670020
+        TAG_REFERENCED_PATIENT_ALIAS_SEQUENCE = 3670020,
+        
+        // Tag 3670024
+        TAG_VISIT_STATUS_ID = 3670024,
+        
+        // Tag 3670032
+        TAG_ADMISSION_ID = 3670032,
+        
+        // Tag 3670033
+        TAG_ISSUER_OF_ADMISSION_ID = 3670033,
+        
+        // Tag 3670038
+        TAG_ROUTE_OF_ADMISSIONS = 3670038,
+        
+        // Tag 3670042
+        TAG_SCHEDULED_ADMISSION_DATE = 3670042,
+        
+        // Tag 3670043
+        TAG_SCHEDULED_ADMISSION_TIME = 3670043,
+        
+        // Tag 3670044
+        TAG_SCHEDULED_DISCHARGE_DATE = 3670044,
+        
+        // Tag 3670045
+        TAG_SCHEDULED_DISCHARGE_TIME = 3670045,
+        
+        // Tag 3670046
+        TAG_SCHEDULED_PATIENT_INSTITUTION_RESIDENCE = 3670046,
+        
+        // Tag 3670048
+        TAG_ADMITTING_DATE = 3670048,
+        
+        // Tag 3670049
+        TAG_ADMITTING_TIME = 3670049,
+        
+        // Tag 3670064
+        TAG_DISCHARGE_DATE = 3670064,
+        
+        // Tag 3670066
+        TAG_DISCHARGE_TIME = 3670066,
+        
+        // Tag 3670080
+        TAG_DISCHARGE_DIAGNOSIS_DESCRIPTION = 3670080,
+        
+        // Tag 3670084
+        TAG_DISCHARGE_DIAGNOSIS_CODE_SEQUENCE = 3670084,
+        
+        // Tag 3670096
+        TAG_SPECIAL_NEEDS = 3670096,
+        
+        // Tag 3670784
+        TAG_CURRENT_PATIENT_LOCATION = 3670784,
+        
+        // Tag 3671040
+        TAG_PATIENT_INSTITUTION_RESIDENCE = 3671040,
+        
+        // Tag 3671296
+        TAG_PATIENT_STATE = 3671296,
+        
+        // Tag 3686400
+        TAG_VISIT_COMMENTS = 3686400,
+        
+        // Tag 3801092
+        TAG_WAVEFORM_ORIGINALITY = 3801092,
+        
+        // Tag 3801093
+        TAG_NUMBER_OF_WAVEFORM_CHANNELS = 3801093,
+        
+        // Tag 3801104
+        TAG_NUMBER_OF_WAVEFORM_SAMPLES = 3801104,
+        
+        // Tag 3801114
+        TAG_SAMPLING_FREQUENCY = 3801114,
+        
+        // Tag 3801120
+        TAG_MULTIPLEX_GROUP_LABEL = 3801120,
+        
+        // Tag 3801347
+        TAG_WAVEFORM_SAMPLE_VALUE_REPRESENTATION = 3801347,
+        
+        // Tag 3801600
+        TAG_CHANNEL_DEFINITION_SEQUENCE = 3801600,
+        
+        // Tag 3801602
+        TAG_WAVEFORM_CHANNEL_NUMBER = 3801602,
+        
+        // Tag 3801603
+        TAG_CHANNEL_LABEL = 3801603,
+        
+        // Tag 3801605
+        TAG_CHANNEL_STATUS = 3801605,
+        
+        // Tag 3801608
+        TAG_CHANNEL_SOURCE_SEQUENCE = 3801608,
+        
+        // Tag 3801609
+        TAG_CHANNEL_SOURCE_MODIFIERS_SEQUENCE = 3801609,
+        
+        // Tag 3801610
+        TAG_SOURCE_WAVEFORM_SEQUENCE = 3801610,
+        
+        // Tag 3801611
+        TAG_DIFFERENTIAL_CHANNEL_SOURCE_MODIFIERS = 3801611,
+        
+        // Tag 3801612
+        TAG_CHANNEL_DERIVATION_DESCRIPTION = 3801612,
+        
+        // Tag 3801616
+        TAG_CHANNEL_SENSITIVITY = 3801616,
+        
+        // Tag 3801617
+        TAG_CHANNEL_SENSITIVITY_UNITS_SEQUENCE = 3801617,
+        
+        // Tag 3801618
+        TAG_CHANNEL_SENSITIVITY_CORRECTION_FACTOR = 3801618,
+        
+        // Tag 3801619
+        TAG_CHANNEL_BASELINE = 3801619,
+        
+        // Tag 3801620
+        TAG_CHANNEL_TIME_SKEW = 3801620,
+        
+        // Tag 3801621
+        TAG_CHANNEL_SAMPLE_SKEW = 3801621,
+        
+        // Tag 3801624
+        TAG_CHANNEL_OFFSET = 3801624,
+        
+        // Tag 3801626
+        TAG_WAVEFORM_BITS_STORED = 3801626,
+        
+        // Tag 3801632
+        TAG_FILTER_LOW_FREQUENCY = 3801632,
+        
+        // Tag 3801633
+        TAG_FILTER_HIGH_FREQUENCY = 3801633,
+        
+        // Tag 3801634
+        TAG_NOTCH_FILTER_FREQUENCY = 3801634,
+        
+        // Tag 3801635
+        TAG_NOTCH_FILTER_BANDWIDTH = 3801635,
+    }
+    
+    public enum DicomDataSetTagConstants7
+    {
+        
+        // Tag 4194305
+        TAG_SCHEDULED_STATION_AE_TITLE = 4194305,
+        
+        // Tag 4194306
+        TAG_SCHEDULED_PROCEDURE_STEP_START_DATE = 4194306,
+        
+        // Tag 4194307
+        TAG_SCHEDULED_PROCEDURE_STEP_START_TIME = 4194307,
+        
+        // Tag 4194308
+        TAG_SCHEDULED_PROCEDURE_STEP_END_DATE = 4194308,
+        
+        // Tag 4194309
+        TAG_SCHEDULED_PROCEDURE_STEP_END_TIME = 4194309,
+        
+        // Tag 4194310
+        TAG_SCHEDULED_PERFORMING_PHYSICIAN_NAME = 4194310,
+        
+        // Tag 4194311
+        TAG_SCHEDULED_PROCEDURE_STEP_DESCRIPTION = 4194311,
+        
+        // Tag 4194312
+        TAG_SCHEDULED_ACTION_ITEM_CODE_SEQUENCE = 4194312,
+        
+        // Tag 4194313
+        TAG_SCHEDULED_PROCEDURE_STEP_ID = 4194313,
+        
+        // Tag 4194314
+        TAG_STAGE_CODE_SEQUENCE = 4194314,
+        
+        // Tag 4194315
+        TAG_SCHEDULED_PERFORMING_PHYSICIAN_IDENTIFICATION_SEQUENCE = 4194315,
+        
+        // Tag 4239392
+        TAG_WAVEFORM_ANNOTATION_SEQUENCE = 4239392,
+        
+        // Tag 4194320
+        TAG_SCHEDULED_STATION_NAME = 4194320,
+        
+        // Tag 4194321
+        TAG_SCHEDULED_PROCEDURE_STEP_LOCATION = 4194321,
+        
+        // Tag 4194322
+        TAG_PRE_MEDICATION = 4194322,
+        
+        // Tag 4194336
+        TAG_SCHEDULED_PROCEDURE_STEP_STATUS = 4194336,
+        
+        // Tag 4194560
+        TAG_SCHEDULED_PROCEDURE_STEP_SEQUENCE = 4194560,
+        
+        // Tag 4194848
+        TAG_REFERENCED_STANDALONE_SOP_INSTANCE_SEQUENCE = 4194848,
+        
+        // Tag 4194881
+        TAG_PERFORMED_STATION_AE_TITLE = 4194881,
+        
+        // Tag 4194882
+        TAG_PERFORMED_STATION_NAME = 4194882,
+        
+        // Tag 4194883
+        TAG_PERFORMED_LOCATION = 4194883,
+        
+        // Tag 4194884
+        TAG_PERFORMED_PROCEDURE_STEP_START_DATE = 4194884,
+        
+        // Tag 4194885
+        TAG_PERFORMED_PROCEDURE_STEP_START_TIME = 4194885,
+        
+        // Tag 4194896
+        TAG_PERFORMED_PROCEDURE_STEP_END_DATE = 4194896,
+        
+        // Tag 4194897
+        TAG_PERFORMED_PROCEDURE_STEP_END_TIME = 4194897,
+        
+        // Tag 4194898
+        TAG_PERFORMED_PROCEDURE_STEP_STATUS = 4194898,
+        
+        // Tag 4194899
+        TAG_PERFORMED_PROCEDURE_STEP_ID = 4194899,
+        
+        // Tag 4194900
+        TAG_PERFORMED_PROCEDURE_STEP_DESCRIPTION = 4194900,
+        
+        // Tag 4194901
+        TAG_PERFORMED_PROCEDURE_TYPE_DESCRIPTION = 4194901,
+        
+        // Tag 4194912
+        TAG_PERFORMED_ACTION_ITEM_SEQUENCE = 4194912,
+        
+        // Tag 4194928
+        TAG_SCHEDULED_STEP_ATTRIBUTES_SEQUENCE = 4194928,
+        
+        // Tag 4194933
+        TAG_REQUEST_ATTRIBUTES_SEQUENCE = 4194933,
+        
+        // Tag 4194944
+        TAG_COMMENTS_ON_THE_PERFORMED_PROCEDURE_STEPS = 4194944,
+        
+        // Tag 4194945
+        TAG_PERFORMED_PROCEDURE_STEP_DISCONTINUATION_REASON_CODE_SEQUENCE = 4194945,
+        
+        // Tag 4194963
+        TAG_QUANTITY_SEQUENCE = 4194963,
+        
+        // Tag 4194964
+        TAG_QUANTITY = 4194964,
+        
+        // Tag 4194965
+        TAG_MEASURING_UNITS_SEQUENCE = 4194965,
+        
+        // Tag 4194966
+        TAG_BILLING_ITEM_SEQUENCE = 4194966,
+        
+        // Tag 4195072
+        TAG_TOTAL_TIME_OF_FLUOROSCOPY = 4195072,
+        
+        // Tag 4195073
+        TAG_TOTAL_NUMBER_OF_EXPOSURES = 4195073,
+        
+        // Tag 4195074
+        TAG_ENTRANCE_DOSE = 4195074,
+        
+        // Tag 4195075
+        TAG_EXPOSED_AREA = 4195075,
+        
+        // Tag 4195078
+        TAG_DISTANCE_SOURCE_TO_ENTRANCE = 4195078,
+        
+        // Tag 4195086
+        TAG_EXPOSURE_DOSE_SEQUENCE = 4195086,
+        
+        // Tag 4195088
+        TAG_COMMENTS_ON_RADIATION_DOSE = 4195088,
+        
+        // Tag 4195096
+        TAG_ORGAN_EXPOSED = 4195096,
+        
+        // Tag 4195104
+        TAG_BILLING_PROCEDURE_STEP_SEQUENCE = 4195104,
+        
+        // Tag 4195105
+        TAG_FILM_CONSUMPTION_SEQUENCE = 4195105,
+        
+        // Tag 4195108
+        TAG_BILLING_SUPPLIES_AND_DEVICES_SEQUENCE_RETIRED = 4195108,
+        
+        // Tag 4195120
+        TAG_REFERENCED_PROCEDURE_STEP_SEQUENCE = 4195120,
+        
+        // Tag 4195136
+        TAG_PERFORMED_SERIES_SEQUENCE = 4195136,
+        
+        // Tag 4195328
+        TAG_COMMENTS_ON_THE_SCHEDULED_PROCEDURE_STEP = 4195328,
+        
+        // Tag 4195594
+        TAG_SPECIMEN_ACCESSION_NUMBER = 4195594,
+        
+        // Tag 4195664
+        TAG_SPECIMEN_SEQUENCE = 4195664,
+        
+        // Tag 4195669
+        TAG_ACQUISITION_CONTEXT_SEQUENCE = 4195669,
+        
+        // Tag 4196586
+        TAG_MEASUREMENT_UNITS_CODE_SEQUENCE = 4196586,
+        
+        // Tag 4198401
+        TAG_REQUESTED_PROCEDURE_ID = 4198401,
+        
+        // Tag 4198402
+        TAG_REASON_FOR_THE_REQUESTED_PROCEDURE = 4198402,
+        
+        // Tag 4198403
+        TAG_REQUESTED_PROCEDURE_PRIORITY = 4198403,
+        
+        // Tag 4198404
+        TAG_PATIENT_TRANSPORT_ARRANGEMENTS = 4198404,
+        
+        // Tag 4198405
+        TAG_REQUESTED_PROCEDURE_LOCATION = 4198405,
+        
+        // Tag 4198406
+        TAG_PLACER_ORDER_NUMBER_PROCEDURE_RETIRED = 4198406,
+        
+        // Tag 4198407
+        TAG_FILLER_ORDER_NUMBER_PROCEDURE_RETIRED = 4198407,
+        
+        // Tag 4198408
+        TAG_CONFIDENTIALITY_CODE = 4198408,
+        
+        // Tag 4198409
+        TAG_REPORTING_PRIORITY = 4198409,
+        
+        // Tag 4198416
+        TAG_NAMES_OF_INTENDED_RECIPIENTS_OF_RESULTS = 4198416,
+        
+        // Tag 4198417
+        TAG_INTENDED_RECIPIENTS_OF_RESULTS_IDENTIFICATION_SEQUENCE = 4198417,
+        
+        // Tag 4198657
+        TAG_PERSON_IDENTIFICATION_CODE_SEQUENCE = 4198657,
+        
+        // Tag 4198658
+        TAG_PERSONS_ADDRESS = 4198658,
+        
+        // Tag 4198659
+        TAG_PERSONS_TELEPHONE_NUMBERS = 4198659,
+        
+        // Tag 4199424
+        TAG_REQUESTED_PROCEDURE_COMMENTS = 4199424,
+        
+        // Tag 4202497
+        TAG_REASON_FOR_THE_IMAGING_SERVICE_REQUEST = 4202497,
+        
+        // Tag 4202500
+        TAG_ISSUE_DATE_OF_IMAGING_SERVICE_REQUEST = 4202500,
+        
+        // Tag 4202501
+        TAG_ISSUE_TIME_OF_IMAGING_SERVICE_REQUEST = 4202501,
+        
+        // Tag 4202502
+        TAG_PLACER_ORDER_NUMBER_IMAGING_SERVICE_REQUEST_RETIRED = 4202502,
+        
+        // Tag 4202503
+        TAG_FILLER_ORDER_NUMBER_IMAGING_SERVICE_REQUEST_RETIRED = 4202503,
+        
+        // Tag 4202504
+        TAG_ORDER_ENTERED_BY = 4202504,
+        
+        // Tag 4202505
+        TAG_ORDER_ENTERER_LOCATION = 4202505,
+        
+        // Tag 4202512
+        TAG_ORDER_CALLBACK_PHONE_NUMBER = 4202512,
+        
+        // Tag 4202518
+        TAG_PLACER_ORDER_NUMBER_IMAGING_SERVICE_REQUEST = 4202518,
+        
+        // Tag 4202519
+        TAG_FILLER_ORDER_NUMBER_IMAGING_SERVICE_REQUEST = 4202519,
+        
+        // Tag 4203520
+        TAG_IMAGING_SERVICE_REQUEST_COMMENTS = 4203520,
+        
+        // Tag 4206593
+        TAG_CONFIDENTIALITY_CONSTRAINT_ON_PATIENT_DATA_DESCRIPTION = 4206593,
+        
+        // Tag 4210689
+        TAG_GENERAL_PURPOSE_SCHEDULED_PROCEDURE_STEP_STATUS = 4210689,
+        
+        // Tag 4210690
+        TAG_GENERAL_PURPOSE_PERFORMED_PROCEDURE_STEP_STATUS = 4210690,
+        
+        // Tag 4210691
+        TAG_GENERAL_PURPOSE_SCHEDULED_PROCEDURE_STEP_PRIORITY = 4210691,
+        
+        // Tag 4210692
+        TAG_SCHEDULED_PROCESSING_APPLICATIONS_CODE_SEQUENCE = 4210692,
+        
+        // Tag 4210693
+        TAG_SCHEDULED_PROCEDURE_STEP_START_DATE_AND_TIME = 4210693,
+        
+        // Tag 4210694
+        TAG_MULTIPLE_COPIES_FLAG = 4210694,
+        
+        // Tag 4210695
+        TAG_PERFORMED_PROCESSING_APPLICATIONS_CODE_SEQUENCE = 4210695,
+        
+        // Tag 4210697
+        TAG_HUMAN_PERFORMER_CODE_SEQUENCE = 4210697,
+        
+        // Tag 4210705
+        TAG_EXPECTED_COMPLETION_DATE_AND_TIME = 4210705,
+        
+        // Tag 4210709
+        TAG_RESULTING_GENERAL_PURPOSE_PERFORMED_PROCEDURE_STEPS_SEQUENCE = 4210709,
+        
+        // Tag 4210710
+        TAG_REFERENCED_GENERAL_PURPOSE_SCHEDULED_PROCEDURE_STEP_SEQUENCE = 4210710,
+        
+        // Tag 4210712
+        TAG_SCHEDULED_WORKITEM_CODE_SEQUENCE = 4210712,
+        
+        // Tag 4210713
+        TAG_PERFORMED_WORKITEM_CODE_SEQUENCE = 4210713,
+        
+        // Tag 4210720
+        TAG_INPUT_AVAILABILITY_FLAG = 4210720,
+        
+        // Tag 4210721
+        TAG_INPUT_INFORMATIONSEQUENCE = 4210721,
+        
+        // Tag 4210722
+        TAG_RELEVANT_INFORMATION_SEQUENCE = 4210722,
+        
+        // Tag 4210723
+        TAG_REFERENCED_GENERAL_PURPOSE_SCHEDULED_PROCEDURE_STEP_TRANSACTION_UID = 4210723,
+        
+        // Tag 4210725
+        TAG_SCHEDULED_STATION_NAME_CODE_SEQUENCE = 4210725,
+        
+        // Tag 4210726
+        TAG_SCHEDULED_STATION_CLASS_CODE_SEQUENCE = 4210726,
+        
+        // Tag 4210727
+        TAG_SCHEDULED_STATION_GEOGRAPHIC_LOCATION_CODE_SEQUENCE = 4210727,
+        
+        // Tag 4210728
+        TAG_PERFORMED_STATION_NAME_CODE_SEQUENCE = 4210728,
+        
+        // Tag 4210729
+        TAG_PERFORMED_STATION_CLASS_CODE_SEQUENCE = 4210729,
+        
+        // Tag 4210736
+        TAG_PERFORMED_STATION_GEOGRAPHIC_LOCATION_CODE_SEQUENCE = 4210736,
+        
+        // Tag 4210737
+        TAG_REQUESTED_SUBSEQUENT_WORKITEM_CODE_SEQUENCE = 4210737,
+        
+        // Tag 4210738
+        TAG_NON_DICOM_OUTPUT_CODE_SEQUENCE = 4210738,
+        
+        // Tag 4210739
+        TAG_OUTPUT_INFORMATION_SEQUENCE = 4210739,
+        
+        // Tag 4210740
+        TAG_SCHEDULED_HUMAN_PERFORMERS_SEQUENCE = 4210740,
+        
+        // Tag 4210741
+        TAG_ACTUAL_HUMAN_PERFORMERS_SEQUENCE = 4210741,
+        
+        // Tag 4210742
+        TAG_HUMAN_PERFORMER_ORGANIZATION = 4210742,
+        
+        // Tag 4210743
+        TAG_HUMAN_PERFORMER_NAME = 4210743,
+        
+        // Tag 4231318
+        TAG_REAL_WORLD_VALUE_MAPPING_SEQUENCE = 4231318,
+        
+        // Tag 4231696
+        TAG_LUT_LABEL = 4231696,
+        
+        // Tag 4231697
+        TAG_REAL_WORLD_VALUE_LAST_VALUE_MAPPED = 4231697,
+        
+        // Tag 4231698
+        TAG_REAL_WORLD_VALUE_LUT_DATA = 4231698,
+        
+        // Tag 4231702
+        TAG_REAL_WORLD_VALUE_FIRST_VALUE_MAPPED = 4231702,
+        
+        // Tag 4231716
+        TAG_REAL_WORLD_VALUE_INTERCEPT = 4231716,
+        
+        // Tag 4231717
+        TAG_REAL_WORLD_VALUE_SLOPE = 4231717,
+        
+        // Tag 4235331
+        TAG_CONCEPT_NAME_CODE_SEQUENCE = 4235331,
+        
+        // Tag 4235440
+        TAG_REFERENCED_WAVEFORM_CHANNELS = 4235440,
+        
+        // Tag 4235568
+        TAG_TEMPORAL_RANGE_TYPE = 4235568,
+        
+        // Tag 4235570
+        TAG_REFERENCED_SAMPLE_POSITIONS = 4235570,
+        
+        // Tag 4235576
+        TAG_REFERENCED_TIME_OFFSETS = 4235576,
+        
+        // Tag 4235578
+        TAG_REFERENCED_DATETIME = 4235578,
+        
+        // Tag 4235624
+        TAG_CONCEPT_CODE_SEQUENCE = 4235624,
+        
+        // Tag 4235632
+        TAG_PURPOSE_OF_REFERENCE_CODE_SEQUENCE = 4235632,
+        
+        // Tag 4235648
+        TAG_ANNOTATION_GROUP_NUMBER = 4235648,
+        
+        // Tag 4236033
+        TAG_NUMERIC_VALUE_QUALIFIER_CODE_SEQUENCE = 4236033,
+        
+        // Tag 5242884
+        TAG_CALIBRATION_IMAGE = 5242884,
+        
+        // Tag 5242896
+        TAG_DEVICE_SEQUENCE = 5242896,
+        
+        // Tag 5242900
+        TAG_DEVICE_LENGTH = 5242900,
+        
+        // Tag 5242902
+        TAG_DEVICE_DIAMETER = 5242902,
+        
+        // Tag 5242903
+        TAG_DEVICE_DIAMETER_UNITS = 5242903,
+        
+        // Tag 5242904
+        TAG_DEVICE_VOLUME = 5242904,
+        
+        // Tag 5242905
+        TAG_INTER_MARKER_DISTANCE = 5242905,
+        
+        // Tag 5242912
+        TAG_DEVICE_DESCRIPTION = 5242912,
+    }
+    
+    public enum DicomDataSetTagConstants8
+    {
+        
+        // Tag 5505040
+        TAG_ENERGY_WINDOW_VECTOR = 5505040,
+        
+        // Tag 5505041
+        TAG_NUMBER_OF_ENERGY_WINDOWS = 5505041,
+        
+        // Tag 5505042
+        TAG_ENERGY_WINDOW_INFORMATION_SEQUENCE = 5505042,
+        
+        // Tag 5505043
+        TAG_ENERGY_WINDOW_RANGE_SEQUENCE = 5505043,
+        
+        // Tag 5505044
+        TAG_ENERGY_WINDOW_LOWER_LIMIT = 5505044,
+        
+        // Tag 5505045
+        TAG_ENERGY_WINDOW_UPPER_LIMIT = 5505045,
+        
+        // Tag 5505046
+        TAG_RADIOPHARMACEUTICAL_INFORMATION_SEQUENCE = 5505046,
+        
+        // Tag 5505047
+        TAG_RESIDUAL_SYRINGE_COUNTS = 5505047,
+        
+        // Tag 5505048
+        TAG_ENERGY_WINDOW_NAME = 5505048,
+        
+        // Tag 5505056
+        TAG_DETECTOR_VECTOR = 5505056,
+        
+        // Tag 5505057
+        TAG_NUMBER_OF_DETECTORS = 5505057,
+        
+        // Tag 5505058
+        TAG_DETECTOR_INFORMATION_SEQUENCE = 5505058,
+        
+        // Tag 5505072
+        TAG_PHASE_VECTOR = 5505072,
+        
+        // Tag 5505073
+        TAG_NUMBER_OF_PHASES = 5505073,
+        
+        // Tag 5505074
+        TAG_PHASE_INFORMATION_SEQUENCE = 5505074,
+        
+        // Tag 5505075
+        TAG_NUMBER_OF_FRAMES_IN_PHASE = 5505075,
+        
+        // Tag 5505078
+        TAG_PHASE_DELAY = 5505078,
+        
+        // Tag 5505080
+        TAG_PAUSE_BETWEEN_FRAMES = 5505080,
+        
+        // Tag 5505104
+        TAG_ROTATION_VECTOR = 5505104,
+        
+        // Tag 5505105
+        TAG_NUMBER_OF_ROTATIONS = 5505105,
+        
+        // Tag 5505106
+        TAG_ROTATION_INFORMATION_SEQUENCE = 5505106,
+        
+        // Tag 5505107
+        TAG_NUMBER_OF_FRAMES_IN_ROTATION = 5505107,
+        
+        // Tag 5505120
+        TAG_R_R_INTERVAL_VECTOR = 5505120,
+        
+        // Tag 5505121
+        TAG_NUMBER_OF_R_R_INTERVALS = 5505121,
+        
+        // Tag 5505122
+        TAG_GATED_INFORMATION_SEQUENCE = 5505122,
+        
+        // Tag 5505123
+        TAG_DATA_INFORMATION_SEQUENCE = 5505123,
+        
+        // Tag 5505136
+        TAG_TIME_SLOT_VECTOR = 5505136,
+        
+        // Tag 5505137
+        TAG_NUMBER_OF_TIME_SLOTS = 5505137,
+        
+        // Tag 5505138
+        TAG_TIME_SLOT_INFORMATION_SEQUENCE = 5505138,
+        
+        // Tag 5505139
+        TAG_TIME_SLOT_TIME = 5505139,
+        
+        // Tag 5505152
+        TAG_SLICE_VECTOR = 5505152,
+        
+        // Tag 5505153
+        TAG_NUMBER_OF_SLICES = 5505153,
+        
+        // Tag 5505168
+        TAG_ANGULAR_VIEW_VECTOR = 5505168,
+        
+        // Tag 5505280
+        TAG_TIME_SLICE_VECTOR = 5505280,
+        
+        // Tag 5505281
+        TAG_NUMBER_OF_TIME_SLICES = 5505281,
+        
+        // Tag 5505536
+        TAG_START_ANGLE = 5505536,
+        
+        // Tag 5505538
+        TAG_TYPE_OF_DETECTOR_MOTION = 5505538,
+        
+        // Tag 5505552
+        TAG_TRIGGER_VECTOR = 5505552,
+        
+        // Tag 5505553
+        TAG_NUMBER_OF_TRIGGERS_IN_PHASE = 5505553,
+        
+        // Tag 5505568
+        TAG_VIEW_CODE_SEQUENCE = 5505568,
+        
+        // Tag 5505570
+        TAG_VIEW_MODIFIER_CODE_SEQUENCE = 5505570,
+        
+        // Tag 5505792
+        TAG_RADIONUCLIDE_CODE_SEQUENCE = 5505792,
+        
+        // Tag 5505794
+        TAG_ADMINISTRATION_ROUTE_CODE_SEQUENCE = 5505794,
+        
+        // Tag 5505796
+        TAG_RADIOPHARMACEUTICAL_CODE_SEQUENCE = 5505796,
+        
+        // Tag 5505798
+        TAG_CALIBRATION_DATA_SEQUENCE = 5505798,
+        
+        // Tag 5505800
+        TAG_ENERGY_WINDOW_NUMBER = 5505800,
+        
+        // Tag 5506048
+        TAG_IMAGE_ID = 5506048,
+        
+        // Tag 5506064
+        TAG_PATIENT_ORIENTATION_CODE_SEQUENCE = 5506064,
+        
+        // Tag 5506066
+        TAG_PATIENT_ORIENTATION_MODIFIER_CODE_SEQUENCE = 5506066,
+        
+        // Tag 5506068
+        TAG_PATIENT_GANTRY_RELATIONSHIP_CODE_SEQUENCE = 5506068,
+        
+        // Tag 5509120
+        TAG_SERIES_TYPE = 5509120,
+        
+        // Tag 5509121
+        TAG_UNITS = 5509121,
+        
+        // Tag 5509122
+        TAG_COUNTS_SOURCE = 5509122,
+        
+        // Tag 5509124
+        TAG_REPROJECTION_METHOD = 5509124,
+        
+        // Tag 5509376
+        TAG_RANDOMS_CORRECTION_METHOD = 5509376,
+        
+        // Tag 5509377
+        TAG_ATTENUATION_CORRECTION_METHOD = 5509377,
+        
+        // Tag 5509378
+        TAG_DECAY_CORRECTION = 5509378,
+        
+        // Tag 5509379
+        TAG_RECONSTRUCTION_METHOD = 5509379,
+        
+        // Tag 5509380
+        TAG_DETECTOR_LINES_OF_RESPONSE_USED = 5509380,
+        
+        // Tag 5509381
+        TAG_SCATTER_CORRECTION_METHOD = 5509381,
+        
+        // Tag 5509632
+        TAG_AXIAL_ACCEPTANCE = 5509632,
+        
+        // Tag 5509633
+        TAG_AXIAL_MASH = 5509633,
+        
+        // Tag 5509634
+        TAG_TRANSVERSE_MASH = 5509634,
+        
+        // Tag 5509635
+        TAG_DETECTOR_ELEMENT_SIZE = 5509635,
+        
+        // Tag 5509648
+        TAG_COINCIDENCE_WINDOW_WIDTH = 5509648,
+        
+        // Tag 5509664
+        TAG_SECONDARY_COUNTS_TYPE = 5509664,
+        
+        // Tag 5509888
+        TAG_FRAME_REFERENCE_TIME = 5509888,
+        
+        // Tag 5509904
+        TAG_PRIMARY_PROMPTS_COUNTS_ACCUMULATED = 5509904,
+        
+        // Tag 5509905
+        TAG_SECONDARY_COUNTS_ACCUMULATED = 5509905,
+        
+        // Tag 5509920
+        TAG_SLICE_SENSITIVITY_FACTOR = 5509920,
+        
+        // Tag 5509921
+        TAG_DECAY_FACTOR = 5509921,
+        
+        // Tag 5509922
+        TAG_DOSE_CALIBRATION_FACTOR = 5509922,
+        
+        // Tag 5509923
+        TAG_SCATTER_FRACTION_FACTOR = 5509923,
+        
+        // Tag 5509924
+        TAG_DEAD_TIME_FACTOR = 5509924,
+        
+        // Tag 5509936
+        TAG_IMAGE_INDEX = 5509936,
+        
+        // Tag 5510144
+        TAG_COUNTS_INCLUDED = 5510144,
+        
+        // Tag 5510145
+        TAG_DEAD_TIME_CORRECTION_FLAG = 5510145,
+        
+        // Tag 6303744
+        TAG_HISTOGRAM_SEQUENCE = 6303744,
+        
+        // Tag 6303746
+        TAG_HISTOGRAM_NUMBER_OF_BINS = 6303746,
+        
+        // Tag 6303748
+        TAG_HISTOGRAM_FIRST_BIN_VALUE = 6303748,
+        
+        // Tag 6303750
+        TAG_HISTOGRAM_LAST_BIN_VALUE = 6303750,
+        
+        // Tag 6303752
+        TAG_HISTOGRAM_BIN_WIDTH = 6303752,
+        
+        // Tag 6303760
+        TAG_HISTOGRAM_EXPLANATION = 6303760,
+        
+        // Tag 6303776
+        TAG_HISTOGRAM_DATA = 6303776,
+        
+        // Tag 8913200
+        TAG_STORAGE_MEDIA_FILE_SET_ID = 8913200,
+        
+        // Tag 8913216
+        TAG_STORAGE_MEDIA_FILE_SET_UID = 8913216,
+        
+        // Tag 8913408
+        TAG_ICON_IMAGE_SEQUENCE = 8913408,
+        
+        // Tag 8915204
+        TAG_TOPIC_TITLE = 8915204,
+        
+        // Tag 8915206
+        TAG_TOPIC_SUBJECT = 8915206,
+        
+        // Tag 8915216
+        TAG_TOPIC_AUTHOR = 8915216,
+        
+        // Tag 8915218
+        TAG_TOPIC_KEY_WORDS = 8915218,
+        
+        // Tag 67108869
+        TAG_MAC_ID_NUMBER = 67108869,
+        
+        // Tag 67108880
+        TAG_MAC_CALCULATION_TRANSFER_SYNTAX_UID = 67108880,
+        
+        // Tag 67108885
+        TAG_MAC_ALGORITHM = 67108885,
+        
+        // Tag 67108896
+        TAG_DATA_ELEMENTS_SIGNED = 67108896,
+        
+        // Tag 67109120
+        TAG_DIGITAL_SIGNATURE_UID = 67109120,
+        
+        // Tag 67109125
+        TAG_DIGITAL_SIGNATURE_DATETIME = 67109125,
+        
+        // Tag 67109136
+        TAG_CERTIFICATE_TYPE = 67109136,
+        
+        // Tag 67109141
+        TAG_CERTIFICATE_OF_SIGNER = 67109141,
+        
+        // Tag 67109152
+        TAG_SIGNATURE = 67109152,
+        
+        // Tag 67109637
+        TAG_CERTIFIED_TIMESTAMP_TYPE = 67109637,
+        
+        // Tag 67109648
+        TAG_CERTIFIED_TIMESTAMP = 67109648,
+        
+        // Tag 67110144
+        TAG_ENCRYPTED_ATTRIBUTES_SEQUENCE = 67110144,
+        
+        // Tag 67110160
+        TAG_ENCRYPTED_CONTENT_TRANSFER_SYNTAX_UID = 67110160,
+        
+        // Tag 67110176
+        TAG_ENCRYPTED_CONTENT = 67110176,
+        
+        // Tag 67110224
+        TAG_MODIFIED_ATTRIBUTES_SEQUENCE = 67110224,
+    }
+}

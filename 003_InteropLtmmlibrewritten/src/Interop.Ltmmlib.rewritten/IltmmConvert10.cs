@@ -1,0 +1,102 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace LTMMLib
+{
+	[Guid("0015099F-B1BA-11CE-ABC6-F5B2E79D9E3F")]
+	[TypeLibType(4160)]
+	[ComImport]
+	public interface IltmmConvert10 : IltmmConvert9
+	{
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(5)]
+		new bool HasDialog([In] int Dialog);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(6)]
+		new void ShowDialog([In] int Dialog, [In] int hWnd);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(7)]
+		new void StartConvert();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(10)]
+		new void SetNotifyWindow([In] int hWnd, [In] int Msg);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(11)]
+		new void StopConvert();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(25)]
+		new void ResetSource();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(26)]
+		new void ResetTarget();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(28)]
+		[return: MarshalAs(UnmanagedType.IUnknown)]
+		new object GetSubObject([In] int ObjType);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(29)]
+		new void EditGraph();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(43)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		new object GetSubObjectDispatch([In] int ObjType);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(50)]
+		new void SaveSettingsToStream([In][MarshalAs(UnmanagedType.IUnknown)] object TargetStream, [In] int Flags);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(51)]
+		new void SaveSettingsToFile([In][MarshalAs(UnmanagedType.BStr)] string TargetFile, [In] int Flags);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(52)]
+		new void LoadSettingsFromStream([In][MarshalAs(UnmanagedType.IUnknown)] object sourcestream, [In] int Flags);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(53)]
+		new void LoadSettingsFromFile([In][MarshalAs(UnmanagedType.BStr)] string sourcefile, [In] int Flags);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(54)]
+		new bool CanSaveObjectSettings([In] int Flags);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(58)]
+		new double EstimateOutputSize([In] double Duration);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(59)]
+		new int EstimateOutputBitRate();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(60)]
+		new void PauseConvert();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(61)]
+		new void RunConvert();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(65)]
+		new void ToggleFullScreenMode();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(72)]
+		new void SetVideoWindowPos([In] int Left, [In] int Top, [In] int Width, [In] int Height);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(76)]
+		new void SaveStillBitmap([In][MarshalAs(UnmanagedType.BStr)] string FileName, [In] int Format, [In] int Quality, [In] int Flags, [In] int TimeOut);
+	}
+}

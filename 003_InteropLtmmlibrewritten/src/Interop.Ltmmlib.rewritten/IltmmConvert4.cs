@@ -1,0 +1,54 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace LTMMLib
+{
+	[Guid("0015094D-B1BA-11CE-ABC6-F5B2E79D9E3F")]
+	[TypeLibType(4160)]
+	[ComImport]
+	public interface IltmmConvert4 : IltmmConvert3
+	{
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(5)]
+		new bool HasDialog([In] int Dialog);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(6)]
+		new void ShowDialog([In] int Dialog, [In] int hWnd);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(7)]
+		new void StartConvert();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(10)]
+		new void SetNotifyWindow([In] int hWnd, [In] int Msg);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(11)]
+		new void StopConvert();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(25)]
+		new void ResetSource();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(26)]
+		new void ResetTarget();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(28)]
+		[return: MarshalAs(UnmanagedType.IUnknown)]
+		new object GetSubObject([In] int ObjType);
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(29)]
+		new void EditGraph();
+
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(43)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		new object GetSubObjectDispatch([In] int ObjType);
+	}
+}

@@ -1,0 +1,371 @@
+namespace LTRASTERIOLib
+{
+
+	/// <summary>
+	/// Supported options for the OutputFormatAutoCADColorScheme property.
+	/// </summary>
+	public enum AutocadColorSchemeConstants
+	{
+		/// <summary>
+		/// Pixels that represent the color Black will be encoded as White, and all other colors will be converted to Black.
+		/// </summary>
+		AUTOCAD_COLORSCHEME_BLACKONWHITE = 0,
+
+		/// <summary>
+		/// Pixels that represent the color White will be encoded as White, and all other colors will be converted to Black.
+		/// </summary>
+		AUTOCAD_COLORSCHEME_WHITEONBLACK = 1,
+	}
+
+	/// <summary>
+	/// Supported values for the OutputFormatIMG_JPEG2KMultiResColorSpace property.
+	/// </summary>
+	public enum ColorSpace_Constants
+	{
+		/// <summary>
+		/// Output color space of the BGR type (24-bit color 8-bit for each component color).
+		/// </summary>
+		COLORSPACE_BGR = 0,
+
+		/// <summary>
+		/// Output color space of the YUV type.
+		/// </summary>
+		COLORSPACE_YUV = 1,
+
+		/// <summary>
+		/// Output color space of the CMYK type (32-bit color, 8-bit for each component color).
+		/// </summary>
+		COLORSPACE_CMYK = 2,
+
+		/// <summary>
+		/// Output color space of the CIE LAB type.
+		/// </summary>
+		COLORSPACE_CIELAB = 3,
+	}
+
+	/// <summary>
+	/// Comment constants used by the AddCommentByCommentNumber.
+	/// </summary>
+	public enum CommentConstants
+	{
+CMNT_SZARTIST = 0,
+CMNT_SZCOPYRIGHT = 1,
+CMNT_SZDATETIME = 2,
+CMNT_SZDESC = 3,
+CMNT_SZHOSTCOMP = 4,
+CMNT_SZMAKE = 5,
+CMNT_SZMODEL = 6,
+CMNT_SZNAMEOFDOC = 7,
+CMNT_SZNAMEOFPAGE = 8,
+CMNT_SZSOFTWARE = 9,
+CMNT_SZPATIENTNAME = 10,
+CMNT_SZPATIENTID = 11,
+CMNT_SZPATIENTBIRTHDATE = 12,
+CMNT_SZPATIENTSEX = 13,
+CMNT_SZSTUDYINSTANCE = 14,
+CMNT_SZSTUDYDATE = 15,
+CMNT_SZSTUDYTIME = 16,
+CMNT_SZSTUDYREFERRINGPHYSICIAN = 17,
+CMNT_SZSERIESMODALITY = 18,
+CMNT_SZSERIESID = 19,
+CMNT_SZSERIESNUMBER = 20,
+CMNT_EXIFVERSION = 21,
+CMNT_SZDATETIMEORIGINAL = 22,
+CMNT_SZDATETIMEDIGITIZED = 23,
+CMNT_SHUTTERSPEEDVALUE = 24,
+CMNT_APERTURE = 25,
+CMNT_BRIGHTNESS = 26,
+CMNT_EXPOSUREBIAS = 27,
+CMNT_MAXAPERTURE = 28,
+CMNT_SUBJECTDISTANCE = 29,
+CMNT_METERINGMODE = 30,
+CMNT_LIGHTSOURCE = 31,
+CMNT_FLASH = 32,
+CMNT_FOCALLENGTH = 33,
+CMNT_EXPOSURETIME = 34,
+CMNT_FNUMBER = 35,
+CMNT_MAKERNOTE = 36,
+CMNT_USERCOMMENT = 37,
+CMNT_SZSUBSECTIME = 38,
+CMNT_SZSUBSECTIMEORIGINAL = 39,
+CMNT_SZSUBSECTIMEDIGITIZED = 40,
+CMNT_GPSVERSIONID = 41,
+CMNT_GPSLATITUDEREF = 42,
+CMNT_GPSLATITUDE = 43,
+CMNT_GPSLONGITUDEREF = 44,
+CMNT_GPSLONGITUDE = 45,
+CMNT_GPSALTITUDEREF = 46,
+CMNT_GPSALTITUDE = 47,
+CMNT_GPSTIMESTAMP = 48,
+CMNT_GPSSATELLITES = 49,
+CMNT_GPSSTATUS = 50,
+CMNT_GPSMEASUREMODE = 51,
+CMNT_GPSDOP = 52,
+CMNT_GPSSPEEDREF = 53,
+CMNT_GPSSPEED = 54,
+CMNT_GPSTRACKREF = 55,
+CMNT_GPSTRACK = 56,
+CMNT_GPSIMGDIRECTIONREF = 57,
+CMNT_GPSIMGDIRECTION = 58,
+CMNT_GPSMAPDATUM = 59,
+CMNT_GPSDESTLATITUDEREF = 60,
+CMNT_GPSDESTLATITUDE = 61,
+CMNT_GPSDESTLONGITUDERE = 62,
+CMNT_GPSDESTLONGITUDE = 63,
+CMNT_GPSDESTBEARINGREF = 64,
+CMNT_GPSDESTBEARING = 65,
+CMNT_GPSDESTDISTANCEREF = 66,
+CMNT_GPSDESTDISTANCE = 67,
+CMNT_FPXTITLE = 68,
+CMNT_FPXSUBJECT = 69,
+CMNT_FPXAUTHOR = 70,
+CMNT_FPXKEYWORDS = 71,
+CMNT_FPXCOMMENTS = 72,
+CMNT_FPXOLETEMPLATE = 73,
+CMNT_FPXLASTAUTHOR = 74,
+CMNT_FPXREVNUMBER = 75,
+CMNT_FPXEDITTIME = 76,
+CMNT_FPXLASTPRINTED = 77,
+CMNT_FPXCREATEDTM = 78,
+CMNT_FPXLASTSAVEDTM = 79,
+CMNT_FPXPAGECOUNT = 80,
+CMNT_FPXWORDCOUNT = 81,
+CMNT_FPXCHARCOUNT = 82,
+CMNT_FPXTHUMBNAIL = 83,
+CMNT_FPXAPPNAME = 84,
+CMNT_FPXSECURITY = 85,
+CMNT_FPXFILESOURCE = 86,
+CMNT_FPXSCENETYPE = 87,
+CMNT_FPXCREATIONPATH = 88,
+CMNT_FPXNAMEMANRELEASE = 89,
+CMNT_FPXUSERDEFINEDID = 90,
+CMNT_FPXORIGINALSHARPNESSAPPROXIMATION = 91,
+CMNT_FPXCOPYRIGHT = 92,
+CMNT_FPXLEGALBROKERFORORIGIMAGE = 93,
+CMNT_FPXLEGALBROKERFORDIGITALIMAGE = 94,
+CMNT_FPXAUTHORSHIP = 95,
+CMNT_FPXINTELLECTUALPROPNOTES = 96,
+CMNT_FPXTESTTARGETINTHEIMAGE = 97,
+CMNT_FPXGROUPCAPTION = 98,
+CMNT_FPXCAPTIONTEXT = 99,
+CMNT_FPXPEOPLEINTHEIMAGE = 100,
+CMNT_FPXTHINGSINIMAGE = 101,
+CMNT_FPXDATEOFORIGINALIMAGE = 102,
+CMNT_FPXEVENTSINTHEIMAGE = 103,
+CMNT_FPXPLACESINTHE = 104,
+CMNT_FPXCONTENTDESCRIPTIONNOTES = 105,
+CMNT_FPXCAMERAMANUFACTURERNAME = 106,
+CMNT_FPXCAMERAMODELNAME = 107,
+CMNT_FPXCAMERASERIALNUMBER = 108,
+CMNT_FPXCAPTUREDATE = 109,
+CMNT_FPXEXPOSURETIME = 110,
+CMNT_FPXFNUMBER = 111,
+CMNT_FPXEXPOSUREPROGRAM = 112,
+CMNT_FPXBRIGHTNESSVALUE = 113,
+CMNT_FPXEXPOSUREBIASVALUE = 114,
+CMNT_FPXSUBJECTDISTANCE = 115,
+CMNT_FPXMETERINGMODE = 116,
+CMNT_FPXSCENEILLUMINANT = 117,
+CMNT_FPXFOCALLENGTH = 118,
+CMNT_FPXMAXIMUMAPERATUREVALUE = 119,
+CMNT_FPXFLASH = 120,
+CMNT_FPXFLASHENERGY = 121,
+CMNT_FPXFLASHRETURN = 122,
+CMNT_FPXBACKLIGHT = 123,
+CMNT_FPXSUBJECTLOCATION = 124,
+CMNT_FPXEXPOSUREINDEX = 125,
+CMNT_FPXSPECIALEFFECTTICALFILTER = 126,
+CMNT_FPXPERPICTURENOTES = 127,
+CMNT_FPXSENSINGMETHOD = 128,
+CMNT_FPXFOCALPLANEXRESOLUTION = 129,
+CMNT_FPXFOCALPLANEYRESOLUTION = 130,
+CMNT_FPXFOCALPLANERESOLUTIONUNIT = 131,
+CMNT_FPXSPACIALFREQUENCY = 132,
+CMNT_FPXCFAPATTERN = 133,
+CMNT_FPXSPECTRALSENSITIVITY = 134,
+CMNT_FPXISOSPEEDRATINGS = 135,
+CMNT_FPXOECF = 136,
+CMNT_FPXFILMBRAND = 137,
+CMNT_FPXFILMCATEGORY = 138,
+CMNT_FPXFILMSIZEX = 139,
+CMNT_FPXFILMSIZEY = 140,
+CMNT_FPXFILMSIZEUNIT = 141,
+CMNT_FPXFILMROLLNUMBER = 142,
+CMNT_FPXFILMFRAMENUMBER = 143,
+CMNT_FPXORIGINALSCANNEDIMAGESIZE = 144,
+CMNT_FPXORIGINALDOCUMENTSIZE = 145,
+CMNT_FPXORIGINALMEDIUM = 146,
+CMNT_FPXTYPEOFREFLECTIONORIGINAL = 147,
+CMNT_FPXSCANNERMANUFACTURERNAME = 148,
+CMNT_FPXSCANNERMODELNAME = 149,
+CMNT_FPXSCANNERSERIALNUMBER = 150,
+CMNT_FPXSCANSOFTWARE = 151,
+CMNT_FPXSCANSOFTWAREREVISIONDATE = 152,
+CMNT_FPXSERVICEBUREAUORGNAME = 153,
+CMNT_FPXSCANOPERATORID = 154,
+CMNT_FPXSCANDATE = 155,
+CMNT_FPXLASTMODIFIEDDATE = 156,
+CMNT_FPXSCANNERPIXELSIZE = 157,
+CMNT_SUPPORTEDFLASHPIXVERSION = 158,
+CMNT_COLORSPACE = 159,
+CMNT_EXPOSUREPROGRAM = 160,
+CMNT_SZSPECTRALSENSITIVITY = 161,
+CMNT_ISOSPEEDRATINGS = 162,
+CMNT_OPTOELECTRICCOEFFICIENT = 163,
+CMNT_SZRELATEDSOUNDFILE = 164,
+CMNT_FLASHENERGY = 165,
+CMNT_SPATIALFREQUENCYRESPONSE = 166,
+CMNT_FOCALPLANEXRESOLUTION = 167,
+CMNT_FOCALPLANEYRESOLUTION = 168,
+CMNT_SUBJECTLOCATION = 169,
+CMNT_EXPOSUREINDEX = 170,
+CMNT_SENSINGMETHOD = 171,
+CMNT_FILESOURCE = 172,
+CMNT_SCENETYPE = 173,
+CMNT_CFAPATTERN = 174,
+CMNT_SZTITLE = 175,
+CMNT_SZDISCLAIMER = 176,
+CMNT_SZWARNING = 177,
+CMNT_MISC = 178,
+CMNT_J2K_BINARY = 179,
+CMNT_J2K_LATIN = 180,
+CMNT_IPTC_FIRST = 181,
+CMNT_IPTC_VERSION = 181,
+CMNT_IPTC_OBJECTTYPEREFERENCE = 182,
+CMNT_IPTC_OBJECTATTRIBUTEREFERENCE = 183,
+CMNT_IPTC_OBJECTNAME = 184,
+CMNT_IPTC_EDITSTATUS = 185,
+CMNT_IPTC_EDITORIALUPDATE = 186,
+CMNT_IPTC_URGENCY = 187,
+CMNT_IPTC_SUBJECTREFERENCE = 188,
+CMNT_IPTC_CATEGORY = 189,
+CMNT_IPTC_SUPPLEMENTALCATEGORY = 190,
+CMNT_IPTC_FIXTUREIDENTIFIER = 191,
+CMNT_IPTC_KEYWORDS = 192,
+CMNT_IPTC_CONTENTLOCATIONCODE = 193,
+CMNT_IPTC_CONTENTLOCATIONNAME = 194,
+CMNT_IPTC_RELEASEDATE = 195,
+CMNT_IPTC_RELEASETIME = 196,
+CMNT_IPTC_EXPIRATIONDATE = 197,
+CMNT_IPTC_EXPIRATIONTIME = 198,
+CMNT_IPTC_SPECIALINSTRUCTIONS = 199,
+CMNT_IPTC_ACTIONADVISED = 200,
+CMNT_IPTC_REFERENCESERVICE = 201,
+CMNT_IPTC_REFERENCEDATE = 202,
+CMNT_IPTC_REFERENCENUMBER = 203,
+CMNT_IPTC_DATECREATED = 204,
+CMNT_IPTC_TIMECREATED = 205,
+CMNT_IPTC_DIGITALCREATIONDATE = 206,
+CMNT_IPTC_DIGITALCREATIONTIME = 207,
+CMNT_IPTC_ORIGINATINGPROGRAM = 208,
+CMNT_IPTC_PROGRAMVERSION = 209,
+CMNT_IPTC_OBJECTCYCLE = 210,
+CMNT_IPTC_BYLINE = 211,
+CMNT_IPTC_BYLINETITLE = 212,
+CMNT_IPTC_CITY = 213,
+CMNT_IPTC_SUBLOCATION = 214,
+CMNT_IPTC_PROVINCE_STATE = 215,
+CMNT_IPTC_PRIMARYLOCATIONCODE = 216,
+CMNT_IPTC_PRIMARYLOCATIONNAME = 217,
+CMNT_IPTC_ORIGINALTRANSMISSIONREFERENCE = 218,
+CMNT_IPTC_HEADLINE = 219,
+CMNT_IPTC_CREDIT = 220,
+CMNT_IPTC_SOURCE = 221,
+CMNT_IPTC_COPYRIGHT = 222,
+CMNT_IPTC_CONTACT = 223,
+CMNT_IPTC_CAPTION = 224,
+CMNT_IPTC_AUTHOR = 225,
+CMNT_IPTC_LANGUAGEIDENTIFIER = 226,
+CMNT_SUBJECTAREA = 227,
+CMNT_CUSTOMRENDERED = 228,
+CMNT_EXPOSUREMODE = 229,
+CMNT_WHITEBALANCE = 230,
+CMNT_DIGITALZOOMRATIO = 231,
+CMNT_FOCALLENGTHIN35MMFILM = 232,
+CMNT_SCENECAPTURETYPE = 233,
+CMNT_GAINCONTROL = 234,
+CMNT_CONTRAST = 235,
+CMNT_SATURATION = 236,
+CMNT_SHARPNESS = 237,
+CMNT_DEVICESETTINGDESCRIPTION = 238,
+CMNT_SUBJECTDISTANCERANGE = 239,
+CMNT_SZIMAGEUNIQUEID = 240,
+CMNT_GPSPROCESSINGMETHOD = 241,
+CMNT_GPSAREAINFORMATION = 242,
+CMNT_GPSDATESTAMP = 243,
+CMNT_GPSDIFFERENTIAL = 244,
+CMNT_FOCALPLANERESOLUTIONUNIT = 245,
+CMNT_LAST = 245,
+	}
+
+	/// <summary>
+	/// Supported values for the OutputFormatSetEXIF_CompactFile property.
+	/// </summary>
+	public enum CompactFile_Constants
+	{
+		/// <summary>
+		/// All 16-bit and 32-bit words taken from the original TIFF will be written in Motorola Byte order in the EXIF header.
+		/// </summary>
+		USE_MOTOROLA_ORDER = 1,
+	}
+
+	/// <summary>
+	/// Constants used by the GetFileInfo method.
+	/// </summary>
+	public enum GetFileInfoFlags
+	{
+		/// <summary>
+		/// Determines the total number of pages with the FileInfo class.
+		/// </summary>
+		FILEINFO_TOTALPAGES = 0x0001,
+	}
+
+	/// <summary>
+	/// ILEADMarkers Interface.
+	/// </summary>
+	[System.Runtime.InteropServices.ComImport]
+	[System.Runtime.InteropServices.Guid("001408A1-B1BA-11CE-ABC6-F5B2E79D9E3F")]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+	public interface ILEADMarkers
+	{
+		/// <summary>		/// Loads the formatted marker from a text file.		/// </summary>
+		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		[System.Runtime.InteropServices.DispId(5)]
+		short Load([System.Runtime.InteropServices.In, System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string pszFileName, [System.Runtime.InteropServices.In] int lFlags);
+
+		/// <summary>		/// Gets the information about all the markers associated with the currently open file.		/// </summary>
+		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		[System.Runtime.InteropServices.DispId(7)]
+		short GetMarkers([System.Runtime.InteropServices.In] int lFlags);
+
+		/// <summary>		/// Deletes one or more markers of the current group.		/// </summary>
+		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		[System.Runtime.InteropServices.DispId(8)]
+		short Delete([System.Runtime.InteropServices.In] int lType, [System.Runtime.InteropServices.In] short iCount);
+
+		/// <summary>		/// Deletes all of the markers in the current marker collection, then creates a new empty collection.		/// </summary>
+		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		[System.Runtime.InteropServices.DispId(9)]
+		short Create();
+
+		/// <summary>		/// Gets the marker at the specified index.		/// </summary>
+		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		[System.Runtime.InteropServices.DispId(11)]
+		short GetMarker([System.Runtime.InteropServices.In] int lIndex);
+
+		/// <summary>		/// Inserts a new marker in the marker collection at the location specified by the Index parameter.		/// </summary>
+		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		[System.Runtime.InteropServices.DispId(12)]
+		short InsertMarker([System.Runtime.InteropServices.In] int lIndex);
+
+		/// <summary>		/// Enumerates the markers in a file.		/// </summary>
+		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		[System.Runtime.InteropServices.DispId(14)]
+		short EnumMarkers();
+
+		/// <summary>		/// Deletes a marker at a specified location in a file.		/// </summary>
+		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		[System.Runtime.InteropServices.DispId(17)]
+		short DeleteMarkerAt([System.Runtime.InteropServices.In] short iIndex);
+	}
+}

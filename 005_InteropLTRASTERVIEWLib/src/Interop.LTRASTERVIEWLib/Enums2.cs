@@ -1,0 +1,59 @@
+namespace LTRASTERVIEWLib
+{
+    using System.Runtime.InteropServices;
+
+    public enum GradientStyleConstants
+    {
+        EFX_GRADIENT_LINE_CLASS = 0x3e8,
+        EFX_GRADIENT_LINE_L_TO_R = 0x3e8,
+        EFX_GRADIENT_LINE_R_TO_L = 0x3e9,
+        EFX_GRADIENT_LINE_T_TO_B = 0x3ea,
+        EFX_GRADIENT_LINE_B_TO_T = 0x3eb,
+        EFX_GRADIENT_LINE_LT_TO_RB = 0x3ec,
+        EFX_GRADIENT_LINE_LB_TO_RT = 0x3ed,
+        EFX_GRADIENT_LINE_RT_TO_LB = 0x3ee,
+        EFX_GRADIENT_LINE_RB_TO_LT = 0x3ef,
+        EFX_GRADIENT_LINE2_L_AND_R_TO_C = 0x3f0,
+        EFX_GRADIENT_LINE2_C_TO_L_AND_R = 0x3f1,
+        EFX_GRADIENT_LINE2_T_AND_B_TO_C = 0x3f2,
+        EFX_GRADIENT_LINE2_C_TO_T_AND_B = 0x3f3,
+        EFX_GRADIENT_LINE2_LT_AND_RB_TO_C = 0x3f4,
+        EFX_GRADIENT_LINE2_C_TO_LT_AND_RB = 0x3f5,
+        EFX_GRADIENT_LINE2_RT_AND_LB_TO_C = 0x3f6,
+        EFX_GRADIENT_LINE2_C_TO_RT_AND_LB = 0x3f7,
+        [TypeLibVar(64)]
+        EFX_GRADIENT_LINE_MAX = 0x3f7,
+        EFX_GRADIENT_ANGLE_CLASS = 0x7d0,
+        EFX_GRADIENT_ANGLE_TO_LT = 0x7d0,
+        EFX_GRADIENT_ANGLE_TO_LB = 0x7d1,
+        EFX_GRADIENT_ANGLE_TO_RT = 0x7d2,
+        EFX_GRADIENT_ANGLE_TO_RB = 0x7d3,
+        EFX_GRADIENT_ANGLE_FROM_LT = 0x7d4,
+        EFX_GRADIENT_ANGLE_FROM_LB = 0x7d5,
+        EFX_GRADIENT_ANGLE_FROM_RT = 0x7d6,
+        EFX_GRADIENT_ANGLE_FROM_RB = 0x7d7,
+        [TypeLibVar(64)]
+        EFX_GRADIENT_ANGLE_MAX = 0x7d7,
+        EFX_GRADIENT_RECTANGLE_CLASS = 0xbb8,
+        EFX_GRADIENT_RECTANGLE_TO_C = 0xbb8,
+        EFX_GRADIENT_RECTANGLE_FROM_C = 0xbb9,
+        [TypeLibVar(64)]
+        EFX_GRADIENT_RECTANGLE_MAX = 0xbb9,
+        EFX_GRADIENT_ELLIPSE_CLASS = 0xfa0,
+        EFX_GRADIENT_ELLIPSE_TO_C = 0xfa0,
+        EFX_GRADIENT_ELLIPSE_FROM_C = 0xfa1,
+        [TypeLibVar(64)]
+        EFX_GRADIENT_ELLIPSE_MAX = 0xfa1,
+        EFX_GRADIENT_CON_CLASS = 0x1388,
+        EFX_GRADIENT_CON_FROM_L = 0x1388,
+        EFX_GRADIENT_CON_FROM_R = 0x1389,
+        EFX_GRADIENT_CON_FROM_T = 0x138a,
+        EFX_GRADIENT_CON_FROM_B = 0x138b,
+        EFX_GRADIENT_CON_FROM_LT = 0x138c,
+        EFX_GRADIENT_CON_FROM_LB = 0x138d,
+        EFX_GRADIENT_CON_FROM_RT = 0x138e,
+        EFX_GRADIENT_CON_FROM_RB = 0x138f,
+        [TypeLibVar(64)]
+        EFX_GRADIENT_CON_MAX = 0x138f,
+    }
+}

@@ -1,0 +1,7 @@
+namespace DorleDor
+{
+    public enum MarkTypeConstants
+    {
+        RGS_T = 0x0000,
+    }
+}

@@ -1,0 +1,9 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace DorleDor
+{
+    [ComVisible(false)]
+    [TypeLibType(16)]
+    public delegate void _LEADRasterProcessEvents_OnInvertedTextEventHandler([In] int hRgn, [In] float fBoundingRectLeft, [In] float fBoundingRectTop, [In] float fBoundingRectWidth, [In] float fBoundingRectHeight, [In] int iWhiteCount, [In] int iBlackCount);
+}

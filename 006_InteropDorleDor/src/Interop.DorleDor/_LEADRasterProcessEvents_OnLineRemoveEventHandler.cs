@@ -1,0 +1,9 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace DorleDor
+{
+    [ComVisible(false)]
+    [TypeLibType(16)]
+    public delegate void _LEADRasterProcessEvents_OnLineRemoveEventHandler([In] float fStartRow, [In] float fStartCol, [In] float fLength, [In] int hRgnLine);
+}

@@ -1,0 +1,12 @@
+namespace IxriRen {
+    public enum AbortConstants : int {
+        PDU_ABORT_SOURCE_USER = 0,
+        PDU_ABORT_SOURCE_PROVIDER = 2,
+        PDU_ABORT_REASON_UNKNOWN = 0,
+        PDU_ABORT_REASON_UNRECOGNIZED = 1,
+        PDU_ABORT_REASON_UNEXPECTED = 2,
+        PDU_ABORT_REASON_UNRECOGNIZED_PARAM = 4,
+        PDU_ABORT_REASON_UNEXPECTED_PARAM = 5,
+        PDU_ABORT_REASON_INVALID_PARAM = 6,
+    }
+}

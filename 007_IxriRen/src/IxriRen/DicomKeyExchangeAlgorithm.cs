@@ -1,0 +1,5 @@
+namespace IxriRen {
+    public enum DicomKeyExchangeAlgorithm : int {
+        DICOM_KEYEXCHANGE_RSA_SIGNED_DHE = 64,
+    }
+}

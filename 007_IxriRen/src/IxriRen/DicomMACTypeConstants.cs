@@ -1,0 +1,5 @@
+namespace IxriRen {
+    public enum DicomMACTypeConstants : int {
+        DICOM_MAC_SHA1 = 16,
+    }
+}

@@ -1,0 +1,5 @@
+namespace IxriRen {
+    public enum DicomMutualAuthMethod : int {
+        DICOM_MUTUALAUTH_RSA = 32,
+    }
+}

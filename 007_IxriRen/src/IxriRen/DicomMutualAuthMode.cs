@@ -1,0 +1,5 @@
+namespace IxriRen {
+    public enum DicomMutualAuthMode : int {
+        DICOM_ISCL_MUTUAL_AUTH_3P4W = 0,
+    }
+}
