@@ -1055,5 +1055,21 @@ namespace DorleDor
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispIdAttribute(452)]
         public virtual extern short CorrelationList2([System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object pRaster, [System.Runtime.InteropServices.In()] int lXStep, [System.Runtime.InteropServices.In()] int lYStep, [System.Runtime.InteropServices.In()] int lThreshold, [System.Runtime.InteropServices.In(), System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object pRasterList);
+        
+        public virtual extern event _LEADRasterProcessEvents_ProgressStatusEventHandler ProgressStatus;
+        
+        public virtual extern event _LEADRasterProcessEvents_OnSmoothEventHandler OnSmooth;
+        
+        public virtual extern event _LEADRasterProcessEvents_OnLineRemoveEventHandler OnLineRemove;
+        
+        public virtual extern event _LEADRasterProcessEvents_OnBorderRemoveEventHandler OnBorderRemove;
+        
+        public virtual extern event _LEADRasterProcessEvents_OnInvertedTextEventHandler OnInvertedText;
+        
+        public virtual extern event _LEADRasterProcessEvents_OnDotRemoveEventHandler OnDotRemove;
+        
+        public virtual extern event _LEADRasterProcessEvents_OnHolePunchRemoveEventHandler OnHolePunchRemove;
+        
+        public virtual extern event _LEADRasterProcessEvents_OnSliceBitmapEventHandler OnSliceBitmap;
     }
 }

@@ -1202,5 +1202,11 @@ namespace TalvaNia
         [System.Runtime.InteropServices.DispId(326)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern System.Int16 LoadDSArray([System.Runtime.InteropServices.InAttribute()][System.Runtime.InteropServices.MarshalAsAttribute(UnmanagedType.Struct)] System.Object vMem, [System.Runtime.InteropServices.InAttribute()] System.Int16 nFlags);
+
+        public virtual extern event _LEADDicomDSEvents_ConformanceStatusEventHandler ConformanceStatus;
+
+        public virtual extern event _LEADDicomDSEvents_ProgressStatusEventHandler ProgressStatus;
+
+        public virtual extern event _LEADDicomDSEvents_OnConvertLEADAnnObjToDicomAnnObjEventHandler OnConvertLEADAnnObjToDicomAnnObj;
     }
 }

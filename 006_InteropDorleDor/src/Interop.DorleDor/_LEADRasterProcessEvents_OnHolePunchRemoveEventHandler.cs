@@ -4,6 +4,5 @@ using System.Runtime.InteropServices;
 namespace DorleDor
 {
     [ComVisible(false)]
-    [TypeLibType(16)]
     public delegate void _LEADRasterProcessEvents_OnHolePunchRemoveEventHandler([In] int hRgn, [In] float fBoundingRectLeft, [In] float fBoundingRectTop, [In] float fBoundingRectWidth, [In] float fBoundingRectHeight, [In] int iHoleIndex, [In] int iHoleTotalCount, [In] int iWhiteCount, [In] int iBlackCount);
 }

@@ -4,6 +4,5 @@ using System.Runtime.InteropServices;
 namespace DorleDor
 {
     [ComVisible(false)]
-    [TypeLibType(16)]
     public delegate void _LEADRasterProcessEvents_OnSliceBitmapEventHandler([In] int Bitmap, [In] int lLeft, [In] int lTop, [In] int lWidth, [In] int lHeight, [In] int lAngle);
 }

@@ -4,6 +4,5 @@ using System.Runtime.InteropServices;
 namespace DorleDor
 {
     [ComVisible(false)]
-    [TypeLibType(16)]
     public delegate void _LEADRasterProcessEvents_OnSmoothEventHandler([In] int nBumpOrNick, [In] float fStartRow, [In] float fStartCol, [In] float fLength, [In] int uHorV);
 }

@@ -374,87 +374,66 @@ namespace IxriRen {
     }
     
     [ComVisible(false)]
-    [TypeLibType(16)]
     public delegate void _LEADDicomNetEvents_NetConnectEventHandler(int hNet, int nStatus);
     
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void _LEADDicomNetEvents_NetAcceptEventHandler(int nStatus);
     
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void _LEADDicomNetEvents_NetCloseEventHandler(int hNet, int nStatus, int hPeer);
     
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void _LEADDicomNetEvents_NetExternalAuthenticateISCLEventHandler(int hNet, [MarshalAs(UnmanagedType.Struct)] ref object nChallenge, [MarshalAs(UnmanagedType.Struct)] ref object nResponse, [MarshalAs(UnmanagedType.Struct)] ref object nParameter);
     
     [ComVisible(false)]
-    [TypeLibType(16)]
     public delegate void _LEADDicomNetEvents_NetGetChallengeISCLEventHandler(int hNet, [MarshalAs(UnmanagedType.Struct)] ref object nChallenge, [MarshalAs(UnmanagedType.Struct)] ref object nParameter);
     
     [ComVisible(false)]
-    [TypeLibType(16)]
     public delegate void _LEADDicomNetEvents_NetInternalAuthenticateISCLEventHandler(int hNet, [MarshalAs(UnmanagedType.Struct)] ref object nChallenge, [MarshalAs(UnmanagedType.Struct)] ref object nResponse, [MarshalAs(UnmanagedType.Struct)] ref object nParameter);
     
     [ComVisible(false)]
-    [TypeLibType(16)]
     public delegate void _LEADDicomNetEvents_NetNonSecureReceivedISCLEventHandler(int hNet, int nError, [MarshalAs(UnmanagedType.Struct)] ref object vBuffer, int nLength);
     
     [ComVisible(false)]
-    [TypeLibType(16)]
     public delegate void _LEADDicomNetEvents_NetNonSecureSendISCLEventHandler(int hNet, int nError, int nType, int nLength);
     
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void _LEADDicomNetEvents_NetReceiveAbortEventHandler(int hNet, short nSource, short nReason);
     
     [ComVisible(false)]
-    [TypeLibType(16)]
     public delegate void _LEADDicomNetEvents_NetReceiveAssociateAcceptEventHandler(int hNet, int hPDU);
     
     [ComVisible(false)]
-    [TypeLibType(16)]
     public delegate void _LEADDicomNetEvents_NetReceiveAssociateRejectEventHandler(int hNet, short nResult, short nSource, short nReason);
     
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void _LEADDicomNetEvents_NetReceiveAssociateRequestEventHandler(int hNet, int hPDU);
     
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void _LEADDicomNetEvents_NetReceiveCCancelRequestEventHandler(int hNet, short nPresentationID, short nMessageID);
     
     [ComVisible(false)]
-    [TypeLibType(16)]
     public delegate void _LEADDicomNetEvents_NetReceiveCEchoRequestEventHandler(int hNet, short nPresentationID, short nMessageID, [MarshalAs(UnmanagedType.BStr)] string pszClass);
     
     [ComVisible(false)]
-    [TypeLibType(16)]
     public delegate void _LEADDicomNetEvents_NetReceiveCEchoResponseEventHandler(int hNet, short nPresentationID, short nMessageID, [MarshalAs(UnmanagedType.BStr)] string pszClass, int nStatus);
     
     [ComVisible(false)]
-    [TypeLibType(16)]
     public delegate void _LEADDicomNetEvents_NetReceiveCFindRequestEventHandler(int hNet, short nPresentationID, short nMessageID, [MarshalAs(UnmanagedType.BStr)] string pszClass, short nPriority, int hDS);
     
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void _LEADDicomNetEvents_NetReceiveCFindResponseEventHandler(int hNet, short nPresentationID, short nMessageID, [MarshalAs(UnmanagedType.BStr)] string pszClass, int nStatus, int hDS);
     
     [ComVisible(false)]
-    [TypeLibType(16)]
     public delegate void _LEADDicomNetEvents_NetReceiveCGetRequestEventHandler(int hNet, short nPresentationID, short nMessageID, [MarshalAs(UnmanagedType.BStr)] string pszClass, short nPriority, int hDS);
     
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void _LEADDicomNetEvents_NetReceiveCGetResponseEventHandler(int hNet, short nPresentationID, short nMessageID, [MarshalAs(UnmanagedType.BStr)] string pszClass, int nStatus, short nRemaining, short nCompleted, short nFailed, short nWarning, int hDS);
     
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void _LEADDicomNetEvents_NetReceiveCMoveRequestEventHandler(int hNet, short nPresentationID, short nMessageID, [MarshalAs(UnmanagedType.BStr)] string pszClass, short nPriority, [MarshalAs(UnmanagedType.BStr)] string pszMoveAE, int hDS);
     
     [ComVisible(false)]
-    [TypeLibType(16)]
     public delegate void _LEADDicomNetEvents_NetReceiveCMoveResponseEventHandler(int hNet, short nPresentationID, short nMessageID, [MarshalAs(UnmanagedType.BStr)] string pszClass, int nStatus, short nRemaining, short nCompleted, short nFailed, short nWarning, int hDS);
 
     public enum PDUTypeConstants {

@@ -430,5 +430,91 @@ namespace IxriRen
 
 		[DispId(162)]
 		public virtual extern short SetServerCertificateTLS([In] int hNet, [In, MarshalAs(UnmanagedType.BStr)] string pszPathToCertificateFile, [In] int nCertType, [In, MarshalAs(UnmanagedType.BStr)] string pszPathToKeyFile);
+
+		public virtual extern event _LEADDicomNetEvents_NetConnectEventHandler NetConnect;
+
+		public virtual extern event _LEADDicomNetEvents_NetAcceptEventHandler NetAccept;
+
+		public virtual extern event _LEADDicomNetEvents_NetCloseEventHandler NetClose;
+
+		public virtual extern event _LEADDicomNetEvents_NetReceiveEventHandler NetReceive;
+
+		public virtual extern event _LEADDicomNetEvents_NetSendEventHandler NetSend;
+
+		public virtual extern event _LEADDicomNetEvents_NetReceiveAssociateRequestEventHandler NetReceiveAssociateRequest;
+
+		public virtual extern event _LEADDicomNetEvents_NetReceiveAssociateAcceptEventHandler NetReceiveAssociateAccept;
+
+		public virtual extern event _LEADDicomNetEvents_NetReceiveAssociateRejectEventHandler NetReceiveAssociateReject;
+
+		public virtual extern event _LEADDicomNetEvents_NetReceiveDataEventHandler NetReceiveData;
+
+		public virtual extern event _LEADDicomNetEvents_NetReceiveReleaseRequestEventHandler NetReceiveReleaseRequest;
+
+		public virtual extern event _LEADDicomNetEvents_NetReceiveReleaseResponseEventHandler NetReceiveReleaseResponse;
+
+		public virtual extern event _LEADDicomNetEvents_NetReceiveAbortEventHandler NetReceiveAbort;
+
+		public virtual extern event _LEADDicomNetEvents_NetReceiveCStoreRequestEventHandler NetReceiveCStoreRequest;
+
+		public virtual extern event _LEADDicomNetEvents_NetReceiveCStoreResponseEventHandler NetReceiveCStoreResponse;
+
+		public virtual extern event _LEADDicomNetEvents_NetReceiveCFindRequestEventHandler NetReceiveCFindRequest;
+
+		public virtual extern event _LEADDicomNetEvents_NetReceiveCFindResponseEventHandler NetReceiveCFindResponse;
+
+		public virtual extern event _LEADDicomNetEvents_NetReceiveCGetRequestEventHandler NetReceiveCGetRequest;
+
+		public virtual extern event _LEADDicomNetEvents_NetReceiveCGetResponseEventHandler NetReceiveCGetResponse;
+
+		public virtual extern event _LEADDicomNetEvents_NetReceiveCMoveRequestEventHandler NetReceiveCMoveRequest;
+
+		public virtual extern event _LEADDicomNetEvents_NetReceiveCMoveResponseEventHandler NetReceiveCMoveResponse;
+
+		public virtual extern event _LEADDicomNetEvents_NetReceiveCCancelRequestEventHandler NetReceiveCCancelRequest;
+
+		public virtual extern event _LEADDicomNetEvents_NetReceiveCEchoRequestEventHandler NetReceiveCEchoRequest;
+
+		public virtual extern event _LEADDicomNetEvents_NetReceiveCEchoResponseEventHandler NetReceiveCEchoResponse;
+
+		public virtual extern event _LEADDicomNetEvents_NetReceiveNReportRequestEventHandler NetReceiveNReportRequest;
+
+		public virtual extern event _LEADDicomNetEvents_NetReceiveNReportResponseEventHandler NetReceiveNReportResponse;
+
+		public virtual extern event _LEADDicomNetEvents_NetReceiveNGetRequestEventHandler NetReceiveNGetRequest;
+
+		public virtual extern event _LEADDicomNetEvents_NetReceiveNGetResponseEventHandler NetReceiveNGetResponse;
+
+		public virtual extern event _LEADDicomNetEvents_NetReceiveNSetRequestEventHandler NetReceiveNSetRequest;
+
+		public virtual extern event _LEADDicomNetEvents_NetReceiveNSetResponseEventHandler NetReceiveNSetResponse;
+
+		public virtual extern event _LEADDicomNetEvents_NetReceiveNActionRequestEventHandler NetReceiveNActionRequest;
+
+		public virtual extern event _LEADDicomNetEvents_NetReceiveNActionResponseEventHandler NetReceiveNActionResponse;
+
+		public virtual extern event _LEADDicomNetEvents_NetReceiveNCreateRequestEventHandler NetReceiveNCreateRequest;
+
+		public virtual extern event _LEADDicomNetEvents_NetReceiveNCreateResponseEventHandler NetReceiveNCreateResponse;
+
+		public virtual extern event _LEADDicomNetEvents_NetReceiveNDeleteRequestEventHandler NetReceiveNDeleteRequest;
+
+		public virtual extern event _LEADDicomNetEvents_NetReceiveNDeleteResponseEventHandler NetReceiveNDeleteResponse;
+
+		public virtual extern event _LEADDicomNetEvents_NetReceiveUnknownEventHandler NetReceiveUnknown;
+
+		public virtual extern event _LEADDicomNetEvents_NetExternalAuthenticateISCLEventHandler NetExternalAuthenticateISCL;
+
+		public virtual extern event _LEADDicomNetEvents_NetGetChallengeISCLEventHandler NetGetChallengeISCL;
+
+		public virtual extern event _LEADDicomNetEvents_NetInternalAuthenticateISCLEventHandler NetInternalAuthenticateISCL;
+
+		public virtual extern event _LEADDicomNetEvents_NetSecureLinkReadyEventHandler NetSecureLinkReady;
+
+		public virtual extern event _LEADDicomNetEvents_NetNonSecureReceivedISCLEventHandler NetNonSecureReceivedISCL;
+
+		public virtual extern event _LEADDicomNetEvents_NetNonSecureSendISCLEventHandler NetNonSecureSendISCL;
+
+		public virtual extern event _LEADDicomNetEvents_SSLPrivateKeyPasswordEventEventHandler SSLPrivateKeyPasswordEvent;
 	}
 }

@@ -1,0 +1,11 @@
+using System.Runtime.InteropServices;
+
+namespace TalvaNia
+{
+    [ComImport]
+    [Guid("00140CC7-B1BA-11CE-ABC6-F5B2E79D9E3F")]
+    [CoClass(typeof(DicomWaveformChannelsClass))]
+    public interface DicomWaveformChannels : IDicomWaveformChannels
+    {
+    }
+}

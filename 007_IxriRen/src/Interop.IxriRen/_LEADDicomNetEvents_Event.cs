@@ -1,0 +1,55 @@
+using System.Runtime.InteropServices;
+
+namespace IxriRen
+{
+	/// <summary>
+	/// Events of <see cref="_LEADDicomNetEvents"/> as .NET events; <see cref="_LEADDicomNetEvents_EventProvider"/> joins them to the COM object.
+	/// </summary>
+	[ComEventInterface(typeof(_LEADDicomNetEvents), typeof(_LEADDicomNetEvents_EventProvider)), ComVisible(false), TypeLibType(16)]
+	public interface _LEADDicomNetEvents_Event
+	{
+		event _LEADDicomNetEvents_NetConnectEventHandler NetConnect;
+		event _LEADDicomNetEvents_NetAcceptEventHandler NetAccept;
+		event _LEADDicomNetEvents_NetCloseEventHandler NetClose;
+		event _LEADDicomNetEvents_NetReceiveEventHandler NetReceive;
+		event _LEADDicomNetEvents_NetSendEventHandler NetSend;
+		event _LEADDicomNetEvents_NetReceiveAssociateRequestEventHandler NetReceiveAssociateRequest;
+		event _LEADDicomNetEvents_NetReceiveAssociateAcceptEventHandler NetReceiveAssociateAccept;
+		event _LEADDicomNetEvents_NetReceiveAssociateRejectEventHandler NetReceiveAssociateReject;
+		event _LEADDicomNetEvents_NetReceiveDataEventHandler NetReceiveData;
+		event _LEADDicomNetEvents_NetReceiveReleaseRequestEventHandler NetReceiveReleaseRequest;
+		event _LEADDicomNetEvents_NetReceiveReleaseResponseEventHandler NetReceiveReleaseResponse;
+		event _LEADDicomNetEvents_NetReceiveAbortEventHandler NetReceiveAbort;
+		event _LEADDicomNetEvents_NetReceiveCStoreRequestEventHandler NetReceiveCStoreRequest;
+		event _LEADDicomNetEvents_NetReceiveCStoreResponseEventHandler NetReceiveCStoreResponse;
+		event _LEADDicomNetEvents_NetReceiveCFindRequestEventHandler NetReceiveCFindRequest;
+		event _LEADDicomNetEvents_NetReceiveCFindResponseEventHandler NetReceiveCFindResponse;
+		event _LEADDicomNetEvents_NetReceiveCGetRequestEventHandler NetReceiveCGetRequest;
+		event _LEADDicomNetEvents_NetReceiveCGetResponseEventHandler NetReceiveCGetResponse;
+		event _LEADDicomNetEvents_NetReceiveCMoveRequestEventHandler NetReceiveCMoveRequest;
+		event _LEADDicomNetEvents_NetReceiveCMoveResponseEventHandler NetReceiveCMoveResponse;
+		event _LEADDicomNetEvents_NetReceiveCCancelRequestEventHandler NetReceiveCCancelRequest;
+		event _LEADDicomNetEvents_NetReceiveCEchoRequestEventHandler NetReceiveCEchoRequest;
+		event _LEADDicomNetEvents_NetReceiveCEchoResponseEventHandler NetReceiveCEchoResponse;
+		event _LEADDicomNetEvents_NetReceiveNReportRequestEventHandler NetReceiveNReportRequest;
+		event _LEADDicomNetEvents_NetReceiveNReportResponseEventHandler NetReceiveNReportResponse;
+		event _LEADDicomNetEvents_NetReceiveNGetRequestEventHandler NetReceiveNGetRequest;
+		event _LEADDicomNetEvents_NetReceiveNGetResponseEventHandler NetReceiveNGetResponse;
+		event _LEADDicomNetEvents_NetReceiveNSetRequestEventHandler NetReceiveNSetRequest;
+		event _LEADDicomNetEvents_NetReceiveNSetResponseEventHandler NetReceiveNSetResponse;
+		event _LEADDicomNetEvents_NetReceiveNActionRequestEventHandler NetReceiveNActionRequest;
+		event _LEADDicomNetEvents_NetReceiveNActionResponseEventHandler NetReceiveNActionResponse;
+		event _LEADDicomNetEvents_NetReceiveNCreateRequestEventHandler NetReceiveNCreateRequest;
+		event _LEADDicomNetEvents_NetReceiveNCreateResponseEventHandler NetReceiveNCreateResponse;
+		event _LEADDicomNetEvents_NetReceiveNDeleteRequestEventHandler NetReceiveNDeleteRequest;
+		event _LEADDicomNetEvents_NetReceiveNDeleteResponseEventHandler NetReceiveNDeleteResponse;
+		event _LEADDicomNetEvents_NetReceiveUnknownEventHandler NetReceiveUnknown;
+		event _LEADDicomNetEvents_NetExternalAuthenticateISCLEventHandler NetExternalAuthenticateISCL;
+		event _LEADDicomNetEvents_NetGetChallengeISCLEventHandler NetGetChallengeISCL;
+		event _LEADDicomNetEvents_NetInternalAuthenticateISCLEventHandler NetInternalAuthenticateISCL;
+		event _LEADDicomNetEvents_NetSecureLinkReadyEventHandler NetSecureLinkReady;
+		event _LEADDicomNetEvents_NetNonSecureReceivedISCLEventHandler NetNonSecureReceivedISCL;
+		event _LEADDicomNetEvents_NetNonSecureSendISCLEventHandler NetNonSecureSendISCL;
+		event _LEADDicomNetEvents_SSLPrivateKeyPasswordEventEventHandler SSLPrivateKeyPasswordEvent;
+	}
+}
