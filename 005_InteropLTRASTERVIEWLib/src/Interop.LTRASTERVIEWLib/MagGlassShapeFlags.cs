@@ -1,0 +1,6 @@
+namespace LTRASTERVIEWLib
+{
+    public enum MagGlassShapeFlags
+    {
+    }
+}
