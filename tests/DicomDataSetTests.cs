@@ -32,6 +32,10 @@ namespace Tests
          server.Raise<_LEADDicomDSEvents>(s => s.ConformanceStatus(6));
          Assert.Equal(new short[] { 42 }, percents);
          Assert.Equal(new short[] { 5, 6 }, flags);
+
+         // Dispose unadvises every sink still advised.
+         ((IDisposable)events).Dispose();
+         Assert.Empty(server.Sinks);
       }
 
       [Fact]

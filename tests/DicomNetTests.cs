@@ -48,6 +48,10 @@ namespace Tests
          Assert.Null(storedClass);
          Assert.Equal(8L, askedChallenge);
          Assert.Single(server.Sinks);
+
+         // Dispose unadvises every sink still advised.
+         ((IDisposable)events).Dispose();
+         Assert.Empty(server.Sinks);
       }
 
       [Fact]

@@ -44,6 +44,10 @@ namespace Tests
          server.Raise<_LEADRasterViewEvents>(s => s.OleDropFile("b.tif"));
          Assert.Single(downs);
          Assert.Equal(new[] { "a.tif", "b.tif" }, drops);
+
+         // Dispose unadvises every sink still advised.
+         ((IDisposable)events).Dispose();
+         Assert.Empty(server.Sinks);
       }
    }
 }

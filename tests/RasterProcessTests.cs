@@ -32,6 +32,10 @@ namespace Tests
          server.Raise<_LEADRasterProcessEvents>(s => s.OnHolePunchRemove(8, 0, 0, 0, 0, 2, 3, 0, 0));
          Assert.Equal(new short[] { 42 }, percents);
          Assert.Equal(2, holes.Count);
+
+         // Dispose unadvises every sink still advised.
+         ((IDisposable)events).Dispose();
+         Assert.Empty(server.Sinks);
       }
 
       [Theory]
