@@ -605,7 +605,7 @@ namespace IxriRen {
         [DispId(142)]
         short GetPeerAuthDataISCL(
                 int hNet,
-                [In, MarshalAs(UnmanagedType.Struct)]
+                [In, Out, MarshalAs(UnmanagedType.Struct)]
                 ref object vBuffer, 
                 [In] ref int nLength);
         

@@ -369,7 +369,7 @@ namespace IxriRen
 		public virtual extern short SetAuthDataISCL([In] int hNet, [In, MarshalAs(UnmanagedType.Struct)] ref object vBuffer, [In] int nLength);
 
 		[DispId(142)]
-		public virtual extern short GetPeerAuthDataISCL([In] int hNet, [In, MarshalAs(UnmanagedType.Struct)] ref object vBuffer, [In] ref int nLength);
+		public virtual extern short GetPeerAuthDataISCL([In] int hNet, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object vBuffer, [In] ref int nLength);
 
 		[DispId(143)]
 		public virtual extern int GetPeerRequestedMessageLengthISCL([In] int hNet);
