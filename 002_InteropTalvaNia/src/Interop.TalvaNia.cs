@@ -42,7 +42,7 @@ namespace TalvaNia
         [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Remove([In] int lIndex);
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        [DispId(-4), TypeLibFunc((short) 1), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern IEnumerator GetEnumerator();
     }
 
@@ -73,7 +73,7 @@ namespace TalvaNia
         public virtual extern DicomWaveformChannel Add();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
         public virtual extern void Remove([In] int lIndex);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(-4), TypeLibFunc((short) 1)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern IEnumerator GetEnumerator();
     }
@@ -109,7 +109,7 @@ namespace TalvaNia
     [ComImport]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("00140CC6-B1BA-11CE-ABC6-F5B2E79D9E3F")]
-    [TypeLibType((short) 2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class DicomWaveformGroupClass : IDicomWaveformGroup, DicomWaveformGroup
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
@@ -165,9 +165,9 @@ namespace TalvaNia
     [Guid("001408A0-B1BA-11CE-ABC6-F5B2E79D9E3F"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IDicomJ2KOptions
     {
-        [DispId(13), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), SpecialName]
+        [DispId(13), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), SpecialName]
         int get_J2KYRsiz([In] short nIndex);
-        [SpecialName, TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(13)]
+        [SpecialName, TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(13)]
         void set_J2KYRsiz([In] short nIndex, [In] int pVal);
         [DispId(0x23), MethodImpl(MethodImplOptions.InternalCall)]
         short J2KSetDefaults();
@@ -206,7 +206,7 @@ namespace TalvaNia
         DicomWaveformAnnotation Add();
         [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
         void Remove([In] int lIndex);
-        [DispId(-4), TypeLibFunc((short) 1), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
     }
@@ -235,7 +235,7 @@ namespace TalvaNia
         DicomWaveformChannel Add();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
         void Remove([In] int lIndex);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 1), DispId(-4)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
     }

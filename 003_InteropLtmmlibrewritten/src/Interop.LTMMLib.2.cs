@@ -2,7 +2,7 @@ namespace LTMMLib
 {
     using System.Runtime.InteropServices;
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("00150940-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IltmmConvertCtrl3 : LTMMLib.IltmmConvertCtrl2
@@ -34,7 +34,7 @@ namespace LTMMLib
     }
 
     [System.Runtime.InteropServices.GuidAttribute("0015094E-B1BA-11CE-ABC6-F5B2E79D9E3F")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImport()]
     public interface IltmmConvertCtrl4 : LTMMLib.IltmmConvertCtrl3
     {
@@ -69,7 +69,7 @@ namespace LTMMLib
     }
 
     [System.Runtime.InteropServices.GuidAttribute("0015096C-B1BA-11CE-ABC6-F5B2E79D9E3F")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImport()]
     public interface IltmmConvertCtrl5 : LTMMLib.IltmmConvertCtrl4
     {
@@ -119,7 +119,7 @@ namespace LTMMLib
     }
 
     [System.Runtime.InteropServices.GuidAttribute("00150986-B1BA-11CE-ABC6-F5B2E79D9E3F")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImport()]
     public interface IltmmConvertCtrl6 : LTMMLib.IltmmConvertCtrl5
     {
@@ -169,7 +169,7 @@ namespace LTMMLib
     }
 
     [System.Runtime.InteropServices.GuidAttribute("00150990-B1BA-11CE-ABC6-F5B2E79D9E3F")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImport()]
     public interface IltmmConvertCtrl7 : LTMMLib.IltmmConvertCtrl6
     {
@@ -219,7 +219,7 @@ namespace LTMMLib
     }
 
     [System.Runtime.InteropServices.GuidAttribute("00150998-B1BA-11CE-ABC6-F5B2E79D9E3F")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImport()]
     public interface IltmmConvertCtrl8 : LTMMLib.IltmmConvertCtrl7
     {
@@ -275,7 +275,7 @@ namespace LTMMLib
     }
 
     [System.Runtime.InteropServices.GuidAttribute("0015099E-B1BA-11CE-ABC6-F5B2E79D9E3F")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImport()]
     public interface IltmmConvertCtrl9 : LTMMLib.IltmmConvertCtrl8
     {

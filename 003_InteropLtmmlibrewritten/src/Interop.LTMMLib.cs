@@ -4,7 +4,7 @@ namespace LTMMLib {
     /// <summary>IltmmCaptureCtrl7 interface</summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("00150984-B1BA-11CE-ABC6-F5B2E79D9E3F")]
-    [System.Runtime.InteropServices.TypeLibType((short)4160)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IltmmCaptureCtrl7 : IltmmCaptureCtrl6 {
         #region
         [System.Runtime.InteropServices.DispId(-522)]
@@ -263,7 +263,7 @@ namespace LTMMLib {
     
     /// <summary>IltmmCaptureInputs interface</summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType((short)4160)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("0015098D-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     public interface IltmmCaptureInputs : IltmmCaptureInputs1 {
         #region
@@ -286,7 +286,7 @@ namespace LTMMLib {
     /// <summary>IltmmCaptureInputs1 interface</summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("00150902-B1BA-11CE-ABC6-F5B2E79D9E3F")]
-    [System.Runtime.InteropServices.TypeLibType((short)4160)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IltmmCaptureInputs1 {
         #region
         [System.Runtime.InteropServices.DispId(2)]
@@ -308,7 +308,7 @@ namespace LTMMLib {
     /// <summary>IltmmCaptureSizes interface</summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("0015093A-B1BA-11CE-ABC6-F5B2E79D9E3F")]
-    [System.Runtime.InteropServices.TypeLibType((short)4160)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IltmmCaptureSizes {
         #region
         [System.Runtime.InteropServices.DispId(2)]
@@ -330,7 +330,7 @@ namespace LTMMLib {
     
     /// <summary>IltmmCaptureSubTypes interface</summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType((short)4160)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("00150974-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     public interface IltmmCaptureSubTypes {
         #region
@@ -353,7 +353,7 @@ namespace LTMMLib {
     /// <summary>IltmmCompressors interface</summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("00150996-B1BA-11CE-ABC6-F5B2E79D9E3F")]
-    [System.Runtime.InteropServices.TypeLibType((short)4160)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IltmmCompressors : IltmmCompressors1 {
         #region
         [System.Runtime.InteropServices.DispId(2)]
@@ -381,7 +381,7 @@ namespace LTMMLib {
     /// <summary>IltmmCompressors1 interface</summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("00150904-B1BA-11CE-ABC6-F5B2E79D9E3F")]
-    [System.Runtime.InteropServices.TypeLibType((short)4160)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IltmmCompressors1 {
         #region
         [System.Runtime.InteropServices.DispId(2)]
@@ -408,7 +408,7 @@ namespace LTMMLib {
     
     /// <summary>IltmmConvert interface</summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType((short)4160)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("001509A3-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     public interface IltmmConvert : IltmmConvert10 {
         #region
@@ -593,7 +593,7 @@ namespace LTMMLib {
     /// <summary>IltmmConvert1 interface</summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.Guid("00150910-B1BA-11CE-ABC6-F5B2E79D9E3F")]
-    [System.Runtime.InteropServices.TypeLibType((short)4160)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IltmmConvert1 {
         #region
         [System.Runtime.InteropServices.DispId(5)]

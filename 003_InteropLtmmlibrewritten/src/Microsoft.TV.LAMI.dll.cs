@@ -1,7 +1,7 @@
 namespace LTMMLib {
     
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("00150908-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IltmmProcessors {
@@ -33,7 +33,7 @@ namespace LTMMLib {
     }
 
     [System.Runtime.InteropServices.GuidAttribute("0015092E-B1BA-11CE-ABC6-F5B2E79D9E3F")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImport()]
     public interface IltmmRenderers {
         
@@ -51,7 +51,7 @@ namespace LTMMLib {
         void Refresh();
     }
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("0015090D-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IltmmSampleSource {
@@ -79,7 +79,7 @@ namespace LTMMLib {
         void DeliverEndOfStream([System.Runtime.InteropServices.In()] int TimeOut);
     }
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("0015090E-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IltmmSampleTarget {
@@ -116,7 +116,7 @@ namespace LTMMLib {
         void GetStream([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] out LTMMLib.IStream ppStream);
     }
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("001509A2-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IltmmSupportManager {
@@ -130,7 +130,7 @@ namespace LTMMLib {
         void UnlockSupport([System.Runtime.InteropServices.In()] int Support, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Key);
     }
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("00150958-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IltmmTVTuner {
@@ -165,7 +165,7 @@ namespace LTMMLib {
     }
 
     [System.Runtime.InteropServices.GuidAttribute("00150946-B1BA-11CE-ABC6-F5B2E79D9E3F")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImport()]
     public interface IltmmTargetDevices {
         
@@ -183,7 +183,7 @@ namespace LTMMLib {
         void Refresh();
     }
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("0015099B-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IltmmTargetFormat : LTMMLib.IltmmTargetFormat2 {
@@ -211,7 +211,7 @@ namespace LTMMLib {
         void ShowCacheDialog([System.Runtime.InteropServices.In()] int Dialog, [System.Runtime.InteropServices.In()] int hWnd);
     }
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("00150993-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IltmmTargetFormat2 : LTMMLib.IltmmTargetFormat1 {
@@ -221,7 +221,7 @@ namespace LTMMLib {
         int IsValidCompressor([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Name);
     }
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("0015099C-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IltmmTargetFormats : LTMMLib.IltmmTargetFormats2 {
@@ -248,7 +248,7 @@ namespace LTMMLib {
         void RemoveAll();
     }
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("00150944-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IltmmTargetFormats1 {
@@ -275,7 +275,7 @@ namespace LTMMLib {
         void RemoveAll();
     }
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("00150994-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IltmmTargetFormats2 : LTMMLib.IltmmTargetFormats1 {
@@ -303,7 +303,7 @@ namespace LTMMLib {
     }
 
     [System.Runtime.InteropServices.GuidAttribute("0015093E-B1BA-11CE-ABC6-F5B2E79D9E3F")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImport()]
     public interface IltmmVCRControl {
         
@@ -368,7 +368,7 @@ namespace LTMMLib {
         void SeekTimecode([System.Runtime.InteropServices.In()] int Timecode);
     }
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("0015098A-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IltmmVideoFormats {
@@ -383,7 +383,7 @@ namespace LTMMLib {
         int Find([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string SubType, [System.Runtime.InteropServices.In()] int Width, [System.Runtime.InteropServices.In()] int Height);
     }
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("00150982-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IltmmVideoProcAmp {
@@ -402,7 +402,7 @@ namespace LTMMLib {
     }
 
     [System.Runtime.InteropServices.GuidAttribute("00150956-B1BA-11CE-ABC6-F5B2E79D9E3F")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.ComImport()]
     public interface IltmmWMMutualExclusion {
         

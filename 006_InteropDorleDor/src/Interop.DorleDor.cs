@@ -3,7 +3,7 @@ namespace DorleDor
     /// <summary>
     /// COM class wrapper definition
     /// </summary>
-    [System.Runtime.InteropServices.ComImport(), System.Runtime.InteropServices.GuidAttribute("00140712-B1BA-11CE-ABC6-F5B2E79D9E3F"), System.Runtime.InteropServices.ComSourceInterfacesAttribute("DorleDor._LEADRasterProcessEvents\0\0"), System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2))), System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.ComImport(), System.Runtime.InteropServices.GuidAttribute("00140712-B1BA-11CE-ABC6-F5B2E79D9E3F"), System.Runtime.InteropServices.ComSourceInterfacesAttribute("DorleDor._LEADRasterProcessEvents\0\0"), System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate), System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class LEADRasterProcessClass : ILEADRasterProcess, LEADRasterProcess, _LEADRasterProcessEvents_Event
     {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall), System.Runtime.InteropServices.DispIdAttribute(5)]

@@ -6,7 +6,7 @@ namespace TalvaNia
 {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("00140300-B1BA-11CE-ABC6-F5B2E79D9E3F")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)2)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("TalvaNia._LEADDicomDSEvents\0\0")]
     public class LEADDicomDSClass : ILEADDicomDS, LEADDicomDS, _LEADDicomDSEvents_Event

@@ -61,7 +61,7 @@ namespace LTMMLib
 
     [ComImportAttribute()]
     [GuidAttribute("00150929-B1BA-11CE-ABC6-F5B2E79D9E3F")]
-    [TypeLibTypeAttribute(((short)(2)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class ltmmSampleSourceClass : IltmmSampleSource, ltmmSampleSource, IltmmObjectWrapper
     {
@@ -91,7 +91,7 @@ namespace LTMMLib
 
     [ComImportAttribute()]
     [GuidAttribute("0015092A-B1BA-11CE-ABC6-F5B2E79D9E3F")]
-    [TypeLibTypeAttribute(((short)(2)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class ltmmSampleTargetClass : IltmmSampleTarget, ltmmSampleTarget, IltmmObjectWrapper
     {
@@ -172,7 +172,7 @@ namespace LTMMLib
 
     [ComImportAttribute()]
     [GuidAttribute("00150959-B1BA-11CE-ABC6-F5B2E79D9E3F")]
-    [TypeLibTypeAttribute(((short)(2)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class ltmmStreamMonikerClass : IltmmStreamMoniker, ltmmStreamMoniker
     {
@@ -184,7 +184,7 @@ namespace LTMMLib
 
     [ComImportAttribute()]
     [GuidAttribute("001509A1-B1BA-11CE-ABC6-F5B2E79D9E3F")]
-    [TypeLibTypeAttribute(((short)(2)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     public class ltmmSupportManagerClass : IltmmSupportManager, ltmmSupportManager
     {

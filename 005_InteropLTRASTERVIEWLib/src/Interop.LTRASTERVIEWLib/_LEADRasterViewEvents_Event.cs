@@ -3,7 +3,7 @@ namespace LTRASTERVIEWLib
     using System.Runtime.InteropServices;
 
     [ComEventInterface(typeof(_LEADRasterViewEvents), typeof(_LEADRasterViewEvents_EventProvider))]
-    [TypeLibType((short)16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface _LEADRasterViewEvents_Event
     {

@@ -2,7 +2,7 @@ namespace DorleDor {
     using System.Runtime.InteropServices;
     
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("00140714-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     public interface ILEADRasterProcess {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

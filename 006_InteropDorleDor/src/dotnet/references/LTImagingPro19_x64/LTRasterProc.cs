@@ -40,7 +40,7 @@ namespace DorleDor
 		
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(19)]
-		[TypeLibFuncAttribute((short)0x40)]
+		[TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
 		public virtual extern  short ExtInit([In] int pData);
 	}
 }
