@@ -38,6 +38,13 @@ namespace Tests
          Assert.Empty(server.Sinks);
       }
 
+      [Fact]
+      public void TunnelAxisFlagsSendDifferentValues()
+      {
+         // The width flag must not send the height flag through Tunnel's lFlags.
+         Assert.NotEqual((int)TunnelBitmapConstants.TUN_AXIS_HEIGHT, (int)TunnelBitmapConstants.TUN_AXIS_WIDTH);
+      }
+
       [Theory]
       [InlineData(typeof(LEADRasterProcess), typeof(ILEADRasterProcess))]
       [InlineData(typeof(LEADMarkInfo), typeof(ILEADMarkInfo))]
